@@ -1,0 +1,13 @@
+using AlacakVerecekTakip.Entities.Validations;
+using AlacakVerecekContext;
+using IstekYazilimFramework;
+
+namespace AlacakVerecekTakip.Entities.Dal
+{
+    /// <summary>
+    /// Has no members of its own; all data access comes from RepositoryBase.
+    /// </summary>
+    public class TutarCinsDal : RepositoryBase<AlacakVerecekDataContext, TutarCinsPrm, TutarCinsValidator>
+    {
+    }
+}
