@@ -1,0 +1,13 @@
+// Stand-in for MetroFramework's MetroMessageBox: shows a plain Windows Forms MessageBox.
+using System.Windows.Forms;
+
+namespace MetroFramework
+{
+    public static class MetroMessageBox
+    {
+        public static DialogResult Show(IWin32Window owner, string message, string title, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            return MessageBox.Show(owner, message, title, buttons, icon);
+        }
+    }
+}
