@@ -36,6 +36,7 @@ namespace AlacakVerecekTakip
                 BonusSkins.Register();
                 SkinManager.EnableFormSkins();
                 UserLookAndFeel.Default.SetSkinStyle(Settings.Default.ApplicationSkinName);
+                AlacakVerecekTakip.Entities.Db.VeritabaniOlusturucu.VeritabaniYoksaOlustur();
                 Application.Run(new frmAnaForm());
             }
             else

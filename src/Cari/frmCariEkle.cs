@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using AlacakVerecekContext;
-using AlacakVerecekForm;
-using CyvaNorFormwork.Mesaj;
-using CyvaNorFramework;
 
 namespace AlacakVerecekTakip.Cari
 {

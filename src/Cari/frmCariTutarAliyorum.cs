@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using AlacakVerecekContext;
-using IstekYazilimFramework;
 using System.Linq;
 using AlacakVerecekTakip.Entities.Dal;
 using AlacakVerecekTakip.Parametre;

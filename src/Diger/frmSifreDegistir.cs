@@ -1,7 +1,6 @@
 using AlacakVerecekContext;
 using AlacakVerecekTakip.Entities.Dal;
 using AlacakVerecekTakip.UserControls;
-using IstekYazilimFramework.Utilities.Extensions;
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -1,4 +1,3 @@
-using IstekYazilimFramework.Utilities.Extensions;
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;

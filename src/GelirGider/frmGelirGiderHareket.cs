@@ -1,7 +1,6 @@
 using AlacakVerecekContext;
 using AlacakVerecekTakip.Entities.Dal;
 using AlacakVerecekTakip.Entities.Dto;
-using AlacakVerecekTakip.Gelirler;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;

@@ -1,7 +1,6 @@
 using AlacakVerecekContext;
 using AlacakVerecekTakip.Entities.Dal;
 using DevExpress.XtraEditors.Controls;
-using CyvaNorFramework;
 using System;
 using System.Windows.Forms;
 using AlacakVerecekTakip.Parametre;
@@ -31,7 +30,7 @@ namespace AlacakVerecekTakip.Genel
         void HatirlatmaTurDoldur()
         {
             ListDoldurLookUpEdit(_hatirlatmaTurDal.Listele(null), leHatirlatmaTuru, "HatirlatmaTurAdi", "HatirlatmaTurId",
-                 "Seçiniz..!", columnSayisi: 2);
+                 "Seçiniz..!", goruntulenecekKolonSayisi: 2);
         }
 
         private void frmHatirlatmaEkle_Load(object sender, EventArgs e)

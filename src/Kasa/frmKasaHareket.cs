@@ -6,19 +6,12 @@ using AlacakVerecekContext;
 using AlacakVerecekTakip.Entities.Dal;
 using AlacakVerecekTakip.Entities.Dto;
 using AlacakVerecekTakip.Kasa;
-using AlacakVerecekTakip.Tutar;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Card.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using CyvaNorFramework.BilgilendirmeMesajları.FormBilgilendirmeMesajı;
-using CyvaNorFramework.BilgilendirmeMesajları.FormYuklemeSimgesi;
-using CyvaNorFramework.Mesajlar;
-using CyvaNorFramework.Mesajlar.FormMesajlari;
-using CyvaNorFramework.Mesajlar.FormMesajlari.Uyari;
-using CyvaNorFramework.Tarih;
 
 namespace AlacakVerecekTakip.Kasa
 {

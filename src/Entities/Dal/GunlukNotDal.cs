@@ -1,8 +1,6 @@
 using AlacakVerecekContext;
 using AlacakVerecekTakip.Entities.Dto;
 using AlacakVerecekTakip.Entities.Validations;
-using CmlisFramework.Helper;
-using IstekYazilimFramework;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,7 +1,5 @@
 using AlacakVerecekTakip.Entities.Validations;
 using AlacakVerecekContext;
-using IstekYazilimFramework;
-using CmlisFramework.Helper;
 using System.Linq;
 
 namespace AlacakVerecekTakip.Entities.Dal

@@ -1,6 +1,5 @@
 using AlacakVerecekTakip.Entities.Validations;
 using AlacakVerecekContext;
-using IstekYazilimFramework;
 
 namespace AlacakVerecekTakip.Entities.Dal
 {

@@ -114,13 +114,55 @@ namespace AlacakVerecekTakip.Entities.Dal
         }
 
         /// <summary>
-        /// This builds the overall position per currency and reliability level, then folds cash on
-        /// hand into a row with GuvenirlikDurumId 0. The result is sorted by currency name.
+        /// One row per person and currency: received (BorcToplam) and given (AlacakToplam) totals,
+        /// the net amount with its direction, and the date of the last movement.
         /// </summary>
-        public List<GenelBorcAlacakDurumDto> GenelBorcAlacakDurum(DateTime tarih1, DateTime tarih2)
+        public List<CarilerBorcAlacakDurumDto> CarilerGenelBorcAlacakDurum()
         {
             using (var db = new AlacakVerecekDataContext())
             {
+                var list = (from th in db.TutarHarekets
+                            join k in db.Kisis on th.KisiId equals k.KisiId
+                            join tc in db.TutarCinsPrms on th.TutarCinsId equals tc.TutarCinsId
+                            group th by new { k.KisiId, AdiSoyadi = k.Adi + " " + k.Soyadi, tc.TutarCinsId, tc.TutarCinsAdi } into grup
+                            select new CarilerBorcAlacakDurumDto
+                            {
+                                KisiId = grup.Key.KisiId,
+                                AdiSoyadi = grup.Key.AdiSoyadi,
+                                TutarCinsId = grup.Key.TutarCinsId,
+                                TutarCinsiAdi = grup.Key.TutarCinsAdi,
+                                BorcToplam = grup.Sum(x => x.Alacak),
+                                AlacakToplam = grup.Sum(x => x.Borc),
+                                SonIslemTarihi = grup.Max(x => x.TarihInt).ToDateTimeFromInt()
+                            }).ToList();
+                foreach (var satir in list)
+                {
+                    satir.BorcAlacakTutari = Math.Abs(satir.BorcToplam - satir.AlacakToplam);
+                    satir.BorcAlacakAciklama = BorcAlacakAciklama(satir.BorcToplam, satir.AlacakToplam);
+                }
+                return list;
+            }
+        }
+
+        /// <summary>
+        /// Received more than given means you owe, given more than received means you are owed.
+        /// </summary>
+        static string BorcAlacakAciklama(decimal alinan, decimal verilen)
+        {
+            if (alinan == verilen) return "Borç-Alacak Durumunuz Yok";
+            return alinan > verilen ? "Borcunuz Var" : "Alacağınız Var";
+        }
+
+        /// <summary>
+        /// This builds the overall position per currency and reliability level, then folds cash on
+        /// hand into a row with GuvenirlikDurumId 0 when kasaDahil is set. DateTime.MinValue in both dates
+        /// means no date filter. The result is sorted by currency name.
+        /// </summary>
+        public List<GenelBorcAlacakDurumDto> GenelBorcAlacakDurum(bool kasaDahil, DateTime tarih1, DateTime tarih2)
+        {
+            using (var db = new AlacakVerecekDataContext())
+            {
+                if (tarih2 == DateTime.MinValue) tarih2 = DateTime.MaxValue;
                 // One query runs per reliability level and each tags its rows with that level. A
                 // currency can therefore appear up to three times here, once per level, plus any
                 // cash or padding rows added later. Only persons whose GuvenirlikDurumId matches
@@ -135,8 +177,8 @@ namespace AlacakVerecekTakip.Entities.Dal
                                 TutarCinsId = tc.TutarCinsId,
                                 TutarCinsiAdi = tc.TutarCinsAdi,
                                 GuvenirlikDurumId = (int)AlacakVerecekTakip.Entities.Parameters.GuvenirlikDurum.Guvenli,
-                                BorcToplam = tcGrup.Sum(x => x.Alacak),
-                                AlacakToplam = tcGrup.Sum(x => x.Borc),
+                                AlinanTutar = tcGrup.Sum(x => x.Alacak),
+                                VerilenTutar = tcGrup.Sum(x => x.Borc),
                             }
                            ).ToList();
 
@@ -150,8 +192,8 @@ namespace AlacakVerecekTakip.Entities.Dal
                                    TutarCinsId = tc.TutarCinsId,
                                    TutarCinsiAdi = tc.TutarCinsAdi,
                                    GuvenirlikDurumId = (int)AlacakVerecekTakip.Entities.Parameters.GuvenirlikDurum.NormalRisk,
-                                    BorcToplam = tcGrup.Sum(x => x.Alacak),
-                                    AlacakToplam = tcGrup.Sum(x => x.Borc),
+                                    AlinanTutar = tcGrup.Sum(x => x.Alacak),
+                                    VerilenTutar = tcGrup.Sum(x => x.Borc),
                                }
                                ).ToList());
 
@@ -166,22 +208,22 @@ namespace AlacakVerecekTakip.Entities.Dal
                                    TutarCinsId = tc.TutarCinsId,
                                    TutarCinsiAdi = tc.TutarCinsAdi,
                                    GuvenirlikDurumId = (int)AlacakVerecekTakip.Entities.Parameters.GuvenirlikDurum.YuksekRisk,
-                                    BorcToplam = tcGrup.Sum(x => x.Alacak),
-                                    AlacakToplam = tcGrup.Sum(x => x.Borc),
+                                    AlinanTutar = tcGrup.Sum(x => x.Alacak),
+                                    VerilenTutar = tcGrup.Sum(x => x.Borc),
                                }
                                ).ToList());
 
                 // Cash movements use the same date rule as the queries above but are not tied to
                 // any person. This gives one signed total per currency.
                 var listKasaToplam = (from kh in db.KasaHarekets
-                               where ((kh.TarihInt >= tarih1.ToIntFromDateTime() && kh.TarihInt <= tarih2.ToIntFromDateTime()) || kh.TarihInt == AlacakVerecekTakip.Entities.Parameters.BaslangicTarihTutarCins.ToIntFromDateTime())
+                               where kasaDahil && ((kh.TarihInt >= tarih1.ToIntFromDateTime() && kh.TarihInt <= tarih2.ToIntFromDateTime()) || kh.TarihInt == AlacakVerecekTakip.Entities.Parameters.BaslangicTarihTutarCins.ToIntFromDateTime())
                                 group kh by kh.TutarCinsId into tcGrup
                                join tc in db.TutarCinsPrms on tcGrup.FirstOrDefault().TutarCinsId equals tc.TutarCinsId
                                select new
                                {
                                    TutarCinsId = tc.TutarCinsId,
                                    TutarCinsiAdi = tc.TutarCinsAdi,
-                                   Deger = tcGrup.Sum(x=>x.Deger)
+                                   Deger = tcGrup.Sum(x=>x.GirisTutar - x.CikisTutar)
                                }
                                ).ToList();
 
@@ -193,17 +235,17 @@ namespace AlacakVerecekTakip.Entities.Dal
                         if (list.Any(x => x.TutarCinsId == kh.TutarCinsId && x.GuvenirlikDurumId == 0))
                         {
                             // Cash on hand is netted into the row with GuvenirlikDurumId 0 for
-                            // this currency. A positive cash total first cancels BorcToplam, and
-                            // whatever is left over becomes AlacakToplam. For example, BorcToplam
-                            // 100 and cash 150 give borcFarki -50, so BorcToplam becomes 0 and
-                            // AlacakToplam grows by 50. With cash 40 the row keeps BorcToplam 60.
-                            var borcFarki = list.FirstOrDefault(x => x.TutarCinsId == kh.TutarCinsId && x.GuvenirlikDurumId == 0).BorcToplam - kh.Deger;
+                            // this currency. A positive cash total first cancels AlinanTutar, and
+                            // whatever is left over becomes VerilenTutar. For example, AlinanTutar
+                            // 100 and cash 150 give borcFarki -50, so AlinanTutar becomes 0 and
+                            // VerilenTutar grows by 50. With cash 40 the row keeps AlinanTutar 60.
+                            var borcFarki = list.FirstOrDefault(x => x.TutarCinsId == kh.TutarCinsId && x.GuvenirlikDurumId == 0).AlinanTutar - kh.Deger;
                             if (borcFarki > 0)
-                                list.FirstOrDefault(x => x.TutarCinsId == kh.TutarCinsId && x.GuvenirlikDurumId == 0).BorcToplam = borcFarki;
+                                list.FirstOrDefault(x => x.TutarCinsId == kh.TutarCinsId && x.GuvenirlikDurumId == 0).AlinanTutar = borcFarki;
                             else
                             {
-                                list.FirstOrDefault(x => x.TutarCinsId == kh.TutarCinsId && x.GuvenirlikDurumId == 0).BorcToplam = 0;
-                                list.FirstOrDefault(x => x.TutarCinsId == kh.TutarCinsId && x.GuvenirlikDurumId == 0).AlacakToplam += (borcFarki * (-1));
+                                list.FirstOrDefault(x => x.TutarCinsId == kh.TutarCinsId && x.GuvenirlikDurumId == 0).AlinanTutar = 0;
+                                list.FirstOrDefault(x => x.TutarCinsId == kh.TutarCinsId && x.GuvenirlikDurumId == 0).VerilenTutar += (borcFarki * (-1));
                             }
                                                                
                         }
@@ -216,8 +258,8 @@ namespace AlacakVerecekTakip.Entities.Dal
                                 TutarCinsId = kh.TutarCinsId,
                                 TutarCinsiAdi = kh.TutarCinsiAdi,
                                 GuvenirlikDurumId = 0,
-                                BorcToplam = 0,
-                                AlacakToplam = kh.Deger
+                                AlinanTutar = 0,
+                                VerilenTutar = kh.Deger
                             });
                         }
                     }
@@ -226,28 +268,28 @@ namespace AlacakVerecekTakip.Entities.Dal
                         if (list.Any(x => x.TutarCinsId == kh.TutarCinsId && x.GuvenirlikDurumId == 0))
                         {
                             // A negative cash total is the mirror case. It first cancels
-                            // AlacakToplam, and any remainder moves to BorcToplam. For example,
-                            // AlacakToplam 30 and cash -50 give alacakFarki -20, so AlacakToplam
-                            // becomes 0 and BorcToplam grows by 20.
-                            var alacakFarki = list.FirstOrDefault(x => x.TutarCinsId == kh.TutarCinsId && x.GuvenirlikDurumId == 0).AlacakToplam + kh.Deger;
+                            // VerilenTutar, and any remainder moves to AlinanTutar. For example,
+                            // VerilenTutar 30 and cash -50 give alacakFarki -20, so VerilenTutar
+                            // becomes 0 and AlinanTutar grows by 20.
+                            var alacakFarki = list.FirstOrDefault(x => x.TutarCinsId == kh.TutarCinsId && x.GuvenirlikDurumId == 0).VerilenTutar + kh.Deger;
                             if (alacakFarki > 0)
-                                list.FirstOrDefault(x => x.TutarCinsId == kh.TutarCinsId && x.GuvenirlikDurumId == 0).AlacakToplam = alacakFarki;
+                                list.FirstOrDefault(x => x.TutarCinsId == kh.TutarCinsId && x.GuvenirlikDurumId == 0).VerilenTutar = alacakFarki;
                             else
                             {
-                                list.FirstOrDefault(x => x.TutarCinsId == kh.TutarCinsId && x.GuvenirlikDurumId == 0).AlacakToplam = 0;
-                                list.FirstOrDefault(x => x.TutarCinsId == kh.TutarCinsId && x.GuvenirlikDurumId == 0).BorcToplam += (alacakFarki * (-1));
+                                list.FirstOrDefault(x => x.TutarCinsId == kh.TutarCinsId && x.GuvenirlikDurumId == 0).VerilenTutar = 0;
+                                list.FirstOrDefault(x => x.TutarCinsId == kh.TutarCinsId && x.GuvenirlikDurumId == 0).AlinanTutar += (alacakFarki * (-1));
                             }
                         }
                         else
                         {
-                            // Negative cash is stored as a positive BorcToplam, so -50 becomes 50.
+                            // Negative cash is stored as a positive AlinanTutar, so -50 becomes 50.
                             list.Add(new GenelBorcAlacakDurumDto
                             {
                                 TutarCinsId = kh.TutarCinsId,
                                 TutarCinsiAdi = kh.TutarCinsiAdi,
                                 GuvenirlikDurumId = 0,
-                                BorcToplam = kh.Deger * (-1),
-                                AlacakToplam = 0,
+                                AlinanTutar = kh.Deger * (-1),
+                                VerilenTutar = 0,
                             });
                         }
                     }
@@ -265,12 +307,19 @@ namespace AlacakVerecekTakip.Entities.Dal
                             TutarCinsId = tc.TutarCinsId,
                             TutarCinsiAdi = tc.TutarCinsAdi,
                             GuvenirlikDurumId = 0,                    
-                            BorcToplam = 0,
-                            AlacakToplam = 0,
+                            AlinanTutar = 0,
+                            VerilenTutar = 0,
                         });
                     }
                 }
 
+                // The form shows the status name (the cash rows, 0, have none) and each row's net.
+                foreach (var satir in list)
+                {
+                    satir.GuvenirlikDurumAdi = db.GuvenirlikDurumPrms.Where(x => x.GuvenirlikDurumId == satir.GuvenirlikDurumId).Select(x => x.GuvenirlikDurumAdi).FirstOrDefault();
+                    satir.BorcAlacakTutari = Math.Abs(satir.AlinanTutar - satir.VerilenTutar);
+                    satir.BorcAlacakAciklama = BorcAlacakAciklama(satir.AlinanTutar, satir.VerilenTutar);
+                }
                 return list.OrderBy(x=>x.TutarCinsiAdi).ToList();
             }
         }

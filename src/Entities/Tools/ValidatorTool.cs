@@ -13,7 +13,7 @@ namespace AlacakVerecekTakip.Entities.Tools
         public static bool Validate(IValidator validator, T entity)
         {
             bool result = true;
-            ValidationResult validationResult = validator.Validate(entity);
+            ValidationResult validationResult = validator.Validate(new ValidationContext<T>(entity));
             if (validationResult.IsValid == false)
             {
                 // Starts as null. String concatenation treats null as empty, so the first error

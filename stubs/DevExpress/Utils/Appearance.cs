@@ -27,6 +27,13 @@ namespace DevExpress.Utils
         HorzAlignment hAlignment;
         public HorzAlignment HAlignment { get { return hAlignment; } set { hAlignment = value; Changed?.Invoke(); } }
         public VertAlignment VAlignment { get; set; }
+
+        public StringFormat GetStringFormat()
+        {
+            var f = new StringFormat { LineAlignment = StringAlignment.Center };
+            f.Alignment = HAlignment == HorzAlignment.Far ? StringAlignment.Far : HAlignment == HorzAlignment.Near ? StringAlignment.Near : StringAlignment.Center;
+            return f;
+        }
     }
 
     /// <summary>Colours, font and alignment of one part of a control. Controls listen to Changed to show them.</summary>
@@ -50,7 +57,7 @@ namespace DevExpress.Utils
         public Color BorderColor { get { return borderColor; } set { borderColor = value; OnChanged(); } }
         public Font Font { get { return font ?? DefaultFont; } set { font = value; Options.UseFont = value != null; OnChanged(); } }
         public Image Image { get { return image; } set { image = value; OnChanged(); } }
-        public ContentAlignment ImageAlign { get; set; }
+        public ContentAlignment ImageAlign { get; set; } = ContentAlignment.MiddleCenter;
 
         void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
     }

@@ -1,0 +1,11 @@
+using DevExpress.XtraEditors;
+
+namespace AlacakVerecekTakip.UserControls
+{
+    /// <summary>
+    /// Formlarda kullanılan etiket.
+    /// </summary>
+    public class MyLabelControl : LabelControl
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using DevExpress.XtraEditors;
+
+namespace AlacakVerecekTakip.UserControls
+{
+    /// <summary>
+    /// Formlarda kullanılan çok satırlı metin kutusu.
+    /// </summary>
+    public class MyMemoEdit : MemoEdit
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using DevExpress.XtraEditors;
+
+namespace AlacakVerecekTakip.UserControls
+{
+    /// <summary>
+    /// Formlarda kullanılan düğme.
+    /// </summary>
+    public class MySimpleButton : SimpleButton
+    {
+    }
+}

@@ -1,0 +1,185 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using AlacakVerecekContext;
+using AlacakVerecekTakip.Cari;
+using AlacakVerecekTakip.Entities.Dal;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace AlacakVerecekTakip.Tests
+{
+    /// <summary>The list screens' grid: exports through TemelForm.Export, group footer balances, deleting the checked rows.</summary>
+    public class GridTestleri : TestOrtami
+    {
+        public GridTestleri()
+        {
+            AktifKullanici.KullaniciAyarlari = new AyarlarDal().RowGetirById(x => x.Id == 1);
+        }
+
+        Kisi KisiEkle(string adi, string soyadi)
+        {
+            var kisi = new Kisi { GrupId = 1, GuvenirlikDurumId = 1 };
+            foreach (var p in typeof(Kisi).GetProperties().Where(p => p.PropertyType == typeof(string))) p.SetValue(kisi, "");
+            kisi.Adi = adi;
+            kisi.Soyadi = soyadi;
+            Assert.True(new KisiDal().Ekle(kisi));
+            return kisi;
+        }
+
+        /// <summary>Type 1 (the person received) keeps the amount in Borc, type 2 (the person gave) in Alacak.</summary>
+        void HareketEkle(int kisiId, int tutarCinsId, int tur, decimal tutar, int gun, string aciklama)
+        {
+            Assert.True(new TutarHareketDal().Ekle(new TutarHareket
+            {
+                KisiId = kisiId, BorcAlacakTuru = tur, TutarCinsId = tutarCinsId, Borc = tur == 1 ? tutar : 0, Alacak = tur == 2 ? tutar : 0,
+                TarihInt = new DateTime(2024, 1, gun).ToIntFromDateTime(), Saat = "10:00", HatirlatmaTarihiInt = DateTime.MinValue.ToIntFromDateTime(), Aciklama = aciklama
+            }));
+        }
+
+        static T Alan<T>(object form, string ad) => (T)form.GetType().GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        static T Ac<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        static IEnumerable<Control> Denetimler(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Denetimler(k)));
+
+        /// <summary>
+        /// Runs TemelForm.Export, answering Mono's save dialog with the given path (the shared watcher,
+        /// which would cancel it, is paused meanwhile).
+        /// </summary>
+        void DisaAktar(TemelForm form, string tur, GridView gv, string dosya, params string[] gizlenecekler)
+        {
+            var izleyici = (Timer)typeof(TestOrtami).GetField("_izleyici", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
+            izleyici.Stop();
+            var kaydet = new Timer { Interval = 50 };
+            kaydet.Tick += (s, e) =>
+            {
+                foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    Denetimler(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.Text.StartsWith("Rapor_")).Text = dosya;
+                    Denetimler(dialog).OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                }
+            };
+            kaydet.Start();
+            try
+            {
+                var turler = typeof(TemelForm).GetNestedType("EnumExportFormatTuru", BindingFlags.NonPublic);
+                typeof(TemelForm).GetMethod("Export", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new[] { Enum.Parse(turler, tur), gv, gizlenecekler });
+            }
+            finally
+            {
+                kaydet.Dispose();
+                izleyici.Start();
+            }
+        }
+
+        [Fact]
+        public void Disa_aktarma_gorunen_satirlari_yazar_gizli_kolonlari_yazmaz()
+        {
+            var zeki = KisiEkle("Zeki", "Ak");
+            var ali = KisiEkle("Ali", "Veli");
+            HareketEkle(zeki.KisiId, 1, 1, 100, 1, "a");
+            HareketEkle(ali.KisiId, 1, 2, 40, 2, "b");
+            using (var form = Ac(new frmBorcunuzAlacaginizOlanKisiler()))
+            {
+                var gv = Alan<GridView>(form, "gvListe");
+                Assert.Equal(2, gv.RowCount);
+                string pdf = Path.Combine(Klasor, "rapor.pdf"), xls = Path.Combine(Klasor, "rapor.xls"), html = Path.Combine(Klasor, "rapor.html");
+                // The net description column is hidden for the exports; KisiId is hidden by the designer.
+                DisaAktar(form, "Pdf", gv, pdf, "BorcAlacakAciklama");
+                DisaAktar(form, "Excel", gv, xls, "BorcAlacakAciklama");
+                DisaAktar(form, "Html", gv, html, "BorcAlacakAciklama");
+                Assert.True(gv.Columns["BorcAlacakAciklama"].Visible);
+
+                // PDF: a header, objects where the cross-reference table says, and the rows' text.
+                string p = new string(File.ReadAllBytes(pdf).Select(b => (char)b).ToArray());
+                Assert.StartsWith("%PDF-1.4", p);
+                Assert.EndsWith("%%EOF\n", p);
+                int xref = int.Parse(Regex.Match(p, @"startxref\n(\d+)").Groups[1].Value);
+                Assert.Equal("xref", p.Substring(xref, 4));
+                var girdiler = Regex.Matches(p.Substring(xref), @"(\d{10}) 00000 n").Cast<Match>().ToList();
+                for (int i = 0; i < girdiler.Count; i++) Assert.StartsWith((i + 1) + " 0 obj", p.Substring(int.Parse(girdiler[i].Groups[1].Value)));
+                Assert.Contains("(Zeki Ak)", p);
+                Assert.Contains("(Ali Veli)", p);
+                Assert.Contains("(Net Miktar)", p);
+                Assert.Contains("(" + 100m.ToString("n2") + ")", p);
+                Assert.DoesNotContain("KisiId", p);
+                Assert.DoesNotContain("Net Miktar A", p);
+
+                // Excel: an XML Spreadsheet 2003 workbook with one row per person under the captions.
+                XNamespace ss = "urn:schemas-microsoft-com:office:spreadsheet";
+                var satirlar = XDocument.Load(xls).Descendants(ss + "Row").Select(r => r.Elements(ss + "Cell").Select(c => c.Value).ToList()).ToList();
+                var baslik = satirlar.Single(r => r.Contains("Adı Soyadı"));
+                Assert.Equal(new[] { "Adı Soyadı", "Para Cinsi ", "Son İşlem", "Toplam Aldığınız Miktar", "Toplam Verdiğiniz Miktar", "Net Miktar" }, baslik);
+                // Zeki received 100 (the user gave it), Ali gave 40 (the user received it).
+                Assert.Contains(satirlar, r => r[0] == "Zeki Ak" && r[1] == "TL" && decimal.Parse(r[4], CultureInfo.InvariantCulture) == 100);
+                Assert.Contains(satirlar, r => r[0] == "Ali Veli" && decimal.Parse(r[3], CultureInfo.InvariantCulture) == 40);
+                Assert.DoesNotContain(satirlar.SelectMany(r => r), c => c == "KisiId" || c == "Net Miktar Açıklama");
+
+                // HTML: a table with the captions as headers and the rows.
+                string h = File.ReadAllText(html, Encoding.UTF8);
+                Assert.Contains("<th>Adı Soyadı</th>", h);
+                Assert.Contains("<td>Zeki Ak</td>", h);
+                Assert.Contains("<td>Ali Veli</td>", h);
+                Assert.DoesNotContain("KisiId", h);
+                Assert.DoesNotContain("Net Miktar Açıklama", h);
+            }
+        }
+
+        [Fact]
+        public void Grup_altligi_para_cinsinin_kapanis_bakiyesini_gosterir()
+        {
+            Sql("INSERT INTO TutarCinsPrm (TutarCinsId,TutarCinsAdi,VarsayilanMi,SiraNo) VALUES (2,'USD',0,2)");
+            var kisi = KisiEkle("Zeki", "Ak");
+            // Seen from the user's side a type 2 row is money received (Borç), a type 1 row money given.
+            HareketEkle(kisi.KisiId, 1, 2, 100, 1, "a");
+            HareketEkle(kisi.KisiId, 2, 1, 50, 2, "d");
+            HareketEkle(kisi.KisiId, 1, 1, 30, 3, "b");
+            HareketEkle(kisi.KisiId, 2, 2, 20, 4, "e");
+            HareketEkle(kisi.KisiId, 1, 2, 5, 5, "c");
+            using (var form = Ac(new frmCariTutarHareket(kisi)))
+            {
+                var gv = Alan<GridView>(form, "gvListe");
+                var gruplar = Enumerable.Range(1, 2).Select(i => -i).ToDictionary(h => (string)gv.GetRowCellValue(h, "TutarCinsiAdi"));
+                Assert.Equal(3, gv.GetChildRowCount(gruplar["TL"]));
+                // The sums of the TL group, then the balances of each group's last row (TL: 100 - 30 + 5).
+                Assert.Equal(105m.ToString("n2"), gv.GetGroupSummaryDisplayText(gruplar["TL"], gv.GroupSummary[0]));
+                Assert.Equal(30m.ToString("n2"), gv.GetGroupSummaryDisplayText(gruplar["TL"], gv.GroupSummary[1]));
+                Assert.Equal(75m.ToString("n2"), gv.GetGroupSummaryDisplayText(gruplar["TL"], gv.GroupSummary[2]));
+                Assert.Equal(30m.ToString("n2"), gv.GetGroupSummaryDisplayText(gruplar["USD"], gv.GroupSummary[3]));
+                Assert.Equal("Toplam :", gv.GetGroupSummaryDisplayText(gruplar["USD"], gv.GroupSummary[4]));
+            }
+        }
+
+        [Fact]
+        public void Secilenleri_sil_yalniz_isaretli_satirlari_siler()
+        {
+            var kisi = KisiEkle("Zeki", "Ak");
+            foreach (var (gun, aciklama) in new[] { (1, "a"), (2, "b"), (3, "c"), (4, "d") }) HareketEkle(kisi.KisiId, 1, 2, 10 * gun, gun, aciklama);
+            using (var form = Ac(new frmCariTutarHareket(kisi)))
+            {
+                var gv = Alan<GridView>(form, "gvListe");
+                Assert.Equal(0, gv.SelectedRowsCount);
+                foreach (int h in Enumerable.Range(0, gv.RowCount).Where(h => "bd".Contains((string)gv.GetRowCellValue(h, "Aciklama")))) gv.SelectRow(h);
+                Yanit = DialogResult.Yes;
+                Alan<Button>(form, "btnSecilenleriSil").PerformClick();
+                Assert.Contains("2 kayıt başarıyla silindi.", Mesajlar);
+                Assert.Equal(new[] { "a", "c" }, new TutarHareketDal().Listele(null).Select(x => x.Aciklama).OrderBy(x => x));
+                Assert.Equal(2, gv.RowCount);
+            }
+        }
+    }
+}
