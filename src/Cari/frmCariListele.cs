@@ -67,7 +67,7 @@ namespace AlacakVerecekTakip.Cari
 
             // Replacing the BindingSource data refreshes the grid, since the grid is bound to
             // _bsListe, not to the list itself.
-            _bsListe.DataSource = _kisiDal.KisiListele();
+            _bsListe.DataSource = _kisiDal.KisiListele().ToList();
 
             gcCariler.ListelemeSonrasiFocus();
             Araclar.YukleniyorFormuKapat();

@@ -29,7 +29,7 @@ namespace AlacakVerecekTakip.Parametre
         {
             // Lists only the types of this form's kind. GetHashCode on an enum returns its
             // underlying integer, which is the same value that Kaydet stores in IslemTipi.
-            _bsListe.DataSource = _gelirGiderTurDal.Listele(x => x.IslemTipi == _enumGelirGider.GetHashCode()).OrderBy(x => x.GelirGiderAdi);
+            _bsListe.DataSource = _gelirGiderTurDal.Listele(x => x.IslemTipi == _enumGelirGider.GetHashCode()).OrderBy(x => x.GelirGiderAdi).ToList();
         }
 
         private void KayitGoster()

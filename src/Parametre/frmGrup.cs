@@ -26,7 +26,7 @@ namespace AlacakVerecekTakip.Parametre
 
         void Listele()
         {
-            _bsListe.DataSource = _grupDal.Listele(null).OrderBy(x => x.GrupAdi);
+            _bsListe.DataSource = _grupDal.Listele(null).OrderBy(x => x.GrupAdi).ToList();
         }
 
         void KayitGoster()

@@ -31,7 +31,7 @@ namespace AlacakVerecekTakip.Parametre
         {
             // Replacing the data moves the focused row, so KayitGoster is called after each
             // Listele.
-            _bsListe.DataSource = _guvenirlikDurumDal.Listele(null).OrderBy(x => x.GuvenirlikDurumAdi);
+            _bsListe.DataSource = _guvenirlikDurumDal.Listele(null).OrderBy(x => x.GuvenirlikDurumAdi).ToList();
         }
 
         void KayitGoster()

@@ -47,7 +47,7 @@ namespace AlacakVerecekTakip.Parametre
         void Listele()
         {
             // The list is sorted by name on every reload.
-            _bsListe.DataSource = _hatirlatmaTurDal.Listele(null).OrderBy(x => x.HatirlatmaTurAdi);
+            _bsListe.DataSource = _hatirlatmaTurDal.Listele(null).OrderBy(x => x.HatirlatmaTurAdi).ToList();
         }
 
         void KayitGoster()

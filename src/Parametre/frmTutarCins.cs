@@ -37,7 +37,7 @@ namespace AlacakVerecekTakip.Parametre
         void Listele()
         {
             // The list is shown by SiraNo, the order that the closing handler writes back.
-            _bsListe.DataSource = _tutarCinsDal.Listele().OrderBy(x => x.SiraNo);
+            _bsListe.DataSource = _tutarCinsDal.Listele().OrderBy(x => x.SiraNo).ToList();
         }
 
         void KayitGoster()

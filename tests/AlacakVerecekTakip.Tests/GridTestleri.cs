@@ -172,6 +172,8 @@ namespace AlacakVerecekTakip.Tests
             using (var form = Ac(new frmCariTutarHareket(kisi)))
             {
                 var gv = Alan<GridView>(form, "gvListe");
+                // The user picks the "by me" listing, which the reload after deleting follows.
+                Alan<DevExpress.XtraEditors.RadioGroup>(form, "rgListelemeSecenegi").SelectedIndex = 0;
                 Assert.Equal(0, gv.SelectedRowsCount);
                 foreach (int h in Enumerable.Range(0, gv.RowCount).Where(h => "bd".Contains((string)gv.GetRowCellValue(h, "Aciklama")))) gv.SelectRow(h);
                 Yanit = DialogResult.Yes;

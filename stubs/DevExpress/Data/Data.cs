@@ -5,7 +5,7 @@ using System;
 namespace DevExpress.Data
 {
     public enum ColumnSortOrder { None, Ascending, Descending }
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+    public enum SummaryItemType { Sum, Count, Custom }
     public enum CustomSummaryProcess { Start, Calculate, Finalize }
 
     public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);
@@ -16,10 +16,8 @@ namespace DevExpress.Data
         public CustomSummaryProcess SummaryProcess { get; set; }
         public object Item { get; set; }
         public bool IsGroupSummary { get; set; }
-        public bool IsTotalSummary { get { return !IsGroupSummary; } }
         public int RowHandle { get; set; }
         public int GroupRowHandle { get; set; }
-        public int GroupLevel { get; set; }
         public object FieldValue { get; set; }
         public object TotalValue { get; set; }
     }

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress Utils: appearance objects (colours, font, text alignment), display formats,
-// key shortcuts and the default-boolean enum that the designers set.
+// and key shortcuts that the designers set.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -8,14 +8,12 @@ namespace DevExpress.Utils
 {
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
-    public enum DefaultBoolean { True, False, Default }
-    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum FormatType { None, Numeric, DateTime }
 
     public class AppearanceOptions
     {
         public bool UseBackColor { get; set; }
         public bool UseForeColor { get; set; }
-        public bool UseBorderColor { get; set; }
         public bool UseFont { get; set; }
         public bool UseTextOptions { get; set; }
         public bool UseImage { get; set; }
@@ -74,7 +72,7 @@ namespace DevExpress.Utils
         {
             if (value == null || value is DBNull) return "";
             if (FormatType != FormatType.None && !string.IsNullOrEmpty(FormatString) && value is IFormattable f)
-                return FormatString.Contains("{") ? string.Format(FormatString, value) : f.ToString(FormatString, null);
+                return f.ToString(FormatString, null);
             return value.ToString();
         }
     }

@@ -5,10 +5,10 @@ namespace DevExpress.Utils.Drawing
 {
     public class GraphicsCache
     {
-        public GraphicsCache(Graphics graphics) { Graphics = graphics; }
-        public Graphics Graphics { get; }
-        public void FillRectangle(Brush brush, Rectangle r) { Graphics.FillRectangle(brush, r); }
-        public void DrawString(string s, Font font, Brush brush, Rectangle r, StringFormat format) { Graphics.DrawString(s, font, brush, r, format); }
+        readonly Graphics graphics;
+        public GraphicsCache(Graphics graphics) { this.graphics = graphics; }
+        public void FillRectangle(Brush brush, Rectangle r) { graphics.FillRectangle(brush, r); }
+        public void DrawString(string s, Font font, Brush brush, Rectangle r, StringFormat format) { graphics.DrawString(s, font, brush, r, format); }
         public Brush GetSolidBrush(Color color) { return new SolidBrush(color); }
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for DevExpress XtraBars' items: buttons, sub menus, static texts and editors shown in a bar,
 // each made into a tool strip item; a click raises ItemClick on the item and then on its manager.
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
@@ -73,23 +74,48 @@ namespace DevExpress.XtraBars
         }
     }
 
-    /// <summary>An editor in a bar. The program's bar editors all edit dates, so it is a date picker whose
-    /// tick box stands for "no date": EditValue is null until a date is ticked or picked.</summary>
+    /// <summary>An editor in a bar. The program's bar editors all edit dates, so it is a date box with a
+    /// button that drops down a DateNavigator (Mono's MonthCalendar draws no days); EditValue is the typed
+    /// or picked date, null while the box is empty.</summary>
     public class BarEditItem : BarItem
     {
-        readonly DateTimePicker picker = new DateTimePicker { Format = DateTimePickerFormat.Short, ShowCheckBox = true, Checked = false };
+        readonly TextBox box = new TextBox { Dock = DockStyle.Fill };
+        readonly Panel panel = new Panel();
+        ToolStripDropDown drop;
 
-        public BarEditItem() { picker.ValueChanged += delegate { picker.Checked = true; }; }
+        public BarEditItem()
+        {
+            var button = new Button { Text = "▼", Dock = DockStyle.Right, Width = 20, FlatStyle = FlatStyle.Flat, Padding = Padding.Empty, Font = new Font(FontFamily.GenericSansSerif, 6f) };
+            button.Click += delegate { ShowCalendar(); };
+            panel.Controls.Add(box);
+            panel.Controls.Add(button);
+            panel.Disposed += delegate { drop?.Dispose(); };
+        }
 
         public XtraEditors.Repository.RepositoryItem Edit { get; set; }
         public int Width { get; set; } = 100;
-        public object EditValue { get { return picker.Checked ? (object)picker.Value.Date : null; } }
+        public object EditValue { get { return DateTime.TryParse(box.Text, out var d) ? (object)d.Date : null; } }
+
+        void ShowCalendar()
+        {
+            if (drop == null)
+            {
+                var nav = new XtraScheduler.DateNavigator { Size = new Size(175, 170), Font = Utils.AppearanceObject.DefaultFont };
+                drop = new ToolStripDropDown { Padding = Padding.Empty };
+                drop.Items.Add(new ToolStripControlHost(nav) { AutoSize = false, Size = nav.Size, Margin = Padding.Empty });
+                nav.EditDateModified += delegate { box.Text = nav.DateTime.ToShortDateString(); drop.Close(); };
+            }
+            if (EditValue is DateTime d) ((XtraScheduler.DateNavigator)((ToolStripControlHost)drop.Items[0]).Control).DateTime = d;
+            drop.Show(panel, new Point(0, panel.Height));
+        }
 
         internal override ToolStripItem CreateStripItem()
         {
-            // The tick box takes room of its own beside the date.
-            picker.Width = Width + 24;
-            return new ToolStripControlHost(picker) { Name = Name, AutoSize = false, Width = picker.Width };
+            // MinimumSize too, as the host sizes itself to the panel's preferred size.
+            panel.Size = panel.MinimumSize = new Size(Width, box.PreferredHeight);
+            var host = new ToolStripControlHost(panel) { Name = Name, AutoSize = false, Size = panel.Size };
+            panel.SizeChanged += delegate { host.Size = panel.Size; }; // the form's auto scaling resizes the panel
+            return host;
         }
     }
 }

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
+    public enum BarDockStyle { None, Left, Top, Right, Bottom }
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
@@ -54,8 +54,7 @@ namespace DevExpress.XtraBars
             foreach (var bar in Bars)
             {
                 if (bar.Strip != null) continue;
-                var dock = bar.DockStyle == BarDockStyle.Bottom ? DockStyle.Bottom : bar.DockStyle == BarDockStyle.Left ? DockStyle.Left
-                    : bar.DockStyle == BarDockStyle.Right ? DockStyle.Right : DockStyle.Top;
+                var dock = bar.DockStyle == BarDockStyle.None ? DockStyle.Top : (DockStyle)Enum.Parse(typeof(DockStyle), bar.DockStyle.ToString());
                 var strip = bar.Strip = new MenuStrip { Text = bar.Text, Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, Font = Utils.AppearanceObject.DefaultFont };
                 bool vertical = dock == DockStyle.Left || dock == DockStyle.Right;
                 strip.LayoutStyle = vertical ? ToolStripLayoutStyle.VerticalStackWithOverflow

@@ -22,6 +22,7 @@ namespace DevExpress.XtraBars.Ribbon
         /// <summary>Opens the menu of the items at a point on the screen.</summary>
         public void ShowPopup(Point screenPoint)
         {
+            if (popup == null && Manager?.Form != null) Manager.Form.Disposed += delegate { popup?.Dispose(); };
             popup?.Dispose();
             popup = new ContextMenuStrip { Font = Utils.AppearanceObject.DefaultFont };
             foreach (var item in items) popup.Items.Add(item.CreateStripItem());

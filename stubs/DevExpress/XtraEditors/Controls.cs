@@ -8,13 +8,13 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageLocation { Default, MiddleCenter, MiddleLeft, MiddleRight }
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public enum ImageLocation { Default, MiddleCenter }
+    public enum LabelAutoSizeMode { Default, None }
 }
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
+    public enum BorderStyles { Default, NoBorder, Simple, Flat, Office2003 }
     public enum ButtonPredefines { Ellipsis, Combo, Glyph }
     public enum FilterButtonShowMode { Default, SmartTag, Button }
 
@@ -85,8 +85,8 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, Simple, RegEx, DateTime, Numeric }
-    public enum AutoCompleteType { Default, None, Strong, Optimistic }
+    public enum MaskType { None, Simple, RegEx, DateTime }
+    public enum AutoCompleteType { Default, None, Strong }
 
     /// <summary>Mask settings: kept, not enforced (the program's callers read and write plain text).</summary>
     public class MaskProperties

@@ -236,6 +236,7 @@ namespace DevExpress.XtraEditors
 
         public override void ShowPopup()
         {
+            if (Properties.ReadOnly) return;
             var calendar = new MonthCalendar { MaxSelectionCount = 1 };
             if (EditValue is DateTime d) calendar.SetDate(d);
             calendar.DateSelected += (s, e) => { DateTime = e.Start; ClosePopup(); };

@@ -27,8 +27,6 @@ namespace DevExpress.XtraGrid.Columns
         public string Caption { get; set; } = "";
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
-        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
 
         /// <summary>Hiding keeps the place, so showing the column again puts it back where it was.</summary>
         public bool Visible
@@ -58,9 +56,15 @@ namespace DevExpress.XtraGrid.Columns
         }
 
         /// <summary>Grouping level: the first GroupCount sort infos group the rows.</summary>
-        public int GroupIndex { get { return View == null ? -1 : View.GroupedColumns.IndexOf(this); } }
+        internal int GroupIndex { get { return View == null ? -1 : View.GroupedColumns.IndexOf(this); } }
 
-        public string GetCaption() { return string.IsNullOrEmpty(Caption) ? FieldName : Caption; }
+        /// <summary>The value as the cell shows it: by DisplayFormat, a date without one as a short date.</summary>
+        internal string GetText(object value)
+        {
+            return value is System.DateTime && DisplayFormat.FormatType == FormatType.None ? ((System.DateTime)value).ToShortDateString() : DisplayFormat.GetDisplayText(value);
+        }
+
+        internal string GetCaption() { return string.IsNullOrEmpty(Caption) ? FieldName : Caption; }
         public override string ToString() { return GetCaption(); }
     }
 
@@ -77,7 +81,6 @@ namespace DevExpress.XtraGrid.Columns
 
         public new void Add(GridColumn column) { column.View = view; base.Add(column); view.OnLayoutChanged(); }
         public new void AddRange(IEnumerable<GridColumn> columns) { foreach (var c in columns) Add(c); }
-        public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName, Caption = fieldName, Name = "col" + fieldName }; Add(c); return c; }
     }
 
     public class GridColumnSortInfo

@@ -29,7 +29,7 @@ namespace DevExpress.XtraGrid
         readonly Panel filterPanel = new Panel { Dock = DockStyle.Bottom, Height = 24, Visible = false, BackColor = SystemColors.ControlLight };
         readonly Label filterText = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleLeft, AutoEllipsis = true };
         readonly Button filterClear = new Button { Dock = DockStyle.Left, Width = 24, Text = "x", FlatStyle = FlatStyle.Flat };
-        readonly LinkLabel filterEdit = new LinkLabel { Dock = DockStyle.Right, AutoSize = true, Padding = new Padding(0, 5, 6, 0), Text = "Filtreyi Düzenle" };
+        readonly LinkLabel filterEdit = new LinkLabel { Dock = DockStyle.Right, AutoSize = true, Padding = new Padding(0, 3, 6, 0), Text = "Filtreyi Düzenle" };
         internal readonly GridBody Body;
 
         public GridControl()
@@ -217,7 +217,7 @@ namespace DevExpress.XtraGrid
                         using (var b = new SolidBrush(back)) g.FillRectangle(b, r);
                         g.DrawRectangle(gridPen, r.X, r.Y, r.Width - 1, r.Height - 1);
                         object value = v.GetValue(item, c.Item1.FieldName);
-                        DrawText(g, c.Item1.DisplayFormat.GetDisplayText(value), Font, cond != null && cond.Appearance.Options.UseForeColor ? cond.Appearance.ForeColor : ForeColor,
+                        DrawText(g, c.Item1.GetText(value), Font, cond != null && cond.Appearance.Options.UseForeColor ? cond.Appearance.ForeColor : ForeColor,
                             Rectangle.Inflate(r, -4, 0), Criteria.IsNumber(value) ? HorzAlignment.Far : HorzAlignment.Near);
                     }
                     if (focused && focusBack == Color.Transparent && cols.Count > 0)

@@ -43,7 +43,7 @@ namespace DevExpress.XtraGrid
                 {
                     var item = view.GetRow(d.Handle);
                     r.Values = t.Columns.Select(c => view.GetValue(item, c.FieldName)).ToArray();
-                    r.Cells = t.Columns.Select((c, i) => c.DisplayFormat.GetDisplayText(r.Values[i])).ToArray();
+                    r.Cells = t.Columns.Select((c, i) => c.GetText(r.Values[i])).ToArray();
                     r.Right = r.Values.Select(Criteria.IsNumber).ToArray();
                 }
                 else

@@ -74,7 +74,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         /// <summary>Conditions (criteria text) that every shown row meets; the filter editor sets them.</summary>
         internal List<string> FilterConditions { get; } = new List<string>();
-        public string ActiveFilterString
+        internal string ActiveFilterString
         {
             get { return string.Join(" And ", FilterConditions); }
             set { FilterConditions.Clear(); if (!string.IsNullOrWhiteSpace(value)) FilterConditions.Add(value); OnDataChanged(); }
@@ -106,11 +106,15 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void List_ListChanged(object sender, ListChangedEventArgs e) { OnDataChanged(); }
 
-        internal object GetValue(object row, string field)
+        /// <summary>A field of a row; "k.Adi" reads Adi of the row's k.</summary>
+        internal object GetValue(object row, string field) { return GetValue(row, field, props); }
+
+        static object GetValue(object row, string field, PropertyDescriptorCollection listProps)
         {
             if (row == null || string.IsNullOrEmpty(field)) return null;
-            var pd = props?.Find(field, false) ?? TypeDescriptor.GetProperties(row).Find(field, false);
-            var v = pd?.GetValue(row);
+            var pd = listProps?.Find(field, false) ?? TypeDescriptor.GetProperties(row).Find(field, false);
+            int dot = field.IndexOf('.');
+            var v = pd != null ? pd.GetValue(row) : dot > 0 ? GetValue(GetValue(row, field.Substring(0, dot), listProps), field.Substring(dot + 1), null) : null;
             return v is DBNull ? null : v;
         }
 
@@ -156,6 +160,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     : (asc ? sorted.ThenBy(key, comparer) : sorted.ThenByDescending(key, comparer));
             }
             dataRows = sorted?.ToList() ?? rows;
+            selected.IntersectWith(dataRows);
             groups = new List<GroupInfo>();
             roots = BuildGroups(0, dataRows.Count, 0, "");
             foreach (var g in groups) ComputeSummaries(g);
@@ -195,7 +200,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     total = handles.Select(h => GetValue(dataRows[h], item.FieldName)).Where(v => v != null).Sum(v => Convert.ToDecimal(v));
                 else if (item.SummaryType == SummaryItemType.Custom)
                 {
-                    var e = new CustomSummaryEventArgs { Item = item, IsGroupSummary = true, GroupRowHandle = g.Handle, GroupLevel = g.Level, RowHandle = g.Handle, SummaryProcess = CustomSummaryProcess.Start };
+                    var e = new CustomSummaryEventArgs { Item = item, IsGroupSummary = true, GroupRowHandle = g.Handle, RowHandle = g.Handle, SummaryProcess = CustomSummaryProcess.Start };
                     CustomSummaryCalculate?.Invoke(this, e);
                     e.SummaryProcess = CustomSummaryProcess.Calculate;
                     foreach (int h in handles)
@@ -241,9 +246,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>The number of data rows shown (after the filter).</summary>
         public int RowCount { get { return dataRows.Count; } }
 
-        public bool IsGroupRow(int rowHandle) { return GetGroup(rowHandle) != null; }
-
-        public object GetRow(int rowHandle) { return rowHandle >= 0 && rowHandle < dataRows.Count ? dataRows[rowHandle] : null; }
+        internal object GetRow(int rowHandle) { return rowHandle >= 0 && rowHandle < dataRows.Count ? dataRows[rowHandle] : null; }
 
         public object GetRowCellValue(int rowHandle, GridColumn column) { return column == null ? null : GetRowCellValue(rowHandle, column.FieldName); }
 
@@ -257,12 +260,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(FocusedRowHandle, fieldName); }
         public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(FocusedRowHandle, column); }
 
-        internal string GetDisplayText(object row, GridColumn column) { return column.DisplayFormat.GetDisplayText(GetValue(row, column.FieldName)); }
-        public string GetRowCellDisplayText(int rowHandle, GridColumn column) { return column.DisplayFormat.GetDisplayText(GetRowCellValue(rowHandle, column)); }
+        internal string GetDisplayText(object row, GridColumn column) { return column.GetText(GetValue(row, column.FieldName)); }
 
         internal string GetGroupRowText(GroupInfo g)
         {
-            return g.Column.GetCaption().Trim() + ": " + g.Column.DisplayFormat.GetDisplayText(g.Value);
+            return g.Column.GetCaption().Trim() + ": " + g.Column.GetText(g.Value);
         }
 
         /// <summary>The child rows of a group row: its sub-group rows, or its data rows.</summary>
@@ -302,12 +304,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>The format condition whose appearance applies to a cell, if any.</summary>
         internal StyleFormatCondition GetCondition(object row, GridColumn column)
         {
-            return FormatConditions.LastOrDefault(c => c.Condition == FormatConditionEnum.Expression && (c.ApplyToRow || c.Column == column)
+            return FormatConditions.LastOrDefault(c => c.Condition == FormatConditionEnum.Expression && c.Column == column
                 && Criteria.Evaluate(c.Expression, n => GetValue(row, n)));
         }
 
         public void ExpandAllGroups() { foreach (var g in groups) { g.Expanded = true; expandedKeys[g.Key] = true; } OnLayoutChanged(); }
-        public void CollapseAllGroups() { foreach (var g in groups) { g.Expanded = false; expandedKeys[g.Key] = false; } OnLayoutChanged(); }
 
         internal void SetGroupExpanded(GroupInfo g, bool expanded) { g.Expanded = expanded; expandedKeys[g.Key] = expanded; OnLayoutChanged(); }
         #endregion
@@ -341,7 +342,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int SelectedRowsCount { get { return GetSelectedRows().Length; } }
 
         public void SelectRow(int rowHandle) { var r = GetRow(rowHandle); if (r != null) selected.Add(r); GridControl?.OnFocusChanged(); }
-        public void UnselectRow(int rowHandle) { var r = GetRow(rowHandle); if (r != null) selected.Remove(r); GridControl?.OnFocusChanged(); }
+        internal void UnselectRow(int rowHandle) { var r = GetRow(rowHandle); if (r != null) selected.Remove(r); GridControl?.OnFocusChanged(); }
         public void ClearSelection() { selected.Clear(); GridControl?.OnFocusChanged(); }
         internal void SelectAll(bool select) { if (select) selected.UnionWith(dataRows); else selected.Clear(); GridControl?.OnFocusChanged(); }
 

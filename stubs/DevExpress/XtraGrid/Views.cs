@@ -38,7 +38,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     using DevExpress.XtraGrid.Views.Base;
 
-    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
+    public enum GridMultiSelectMode { RowSelect, CheckBoxRowSelect }
     public enum GroupFooterShowMode { VisibleIfExpanded, VisibleAlways, Hidden }
 
     public class GridOptionsView
@@ -67,7 +67,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
 
     /// <summary>What a footer cell shows; CustomDrawRowFooterCell handlers may change DisplayText.</summary>
-    public class GridFooterCellInfoArgs { public string DisplayText { get; set; } = ""; public object Value { get; set; } }
+    public class GridFooterCellInfoArgs { public string DisplayText { get; set; } = ""; internal object Value; }
 
     public delegate void FooterCellCustomDrawEventHandler(object sender, FooterCellCustomDrawEventArgs e);
 
@@ -79,14 +79,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridColumn Column { get; }
         public GridFooterCellInfoArgs Info { get; }
         public AppearanceObject Appearance { get; }
-        public bool Handled { get; set; }
     }
 }
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
     /// <summary>Where a point of the grid falls (this namespace is imported by frmKasaHareket).</summary>
-    public class GridHitInfo { public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle; }
+    public class GridHitInfo { }
 }
 
 namespace DevExpress.XtraGrid.Views.Card.ViewInfo
@@ -128,14 +127,13 @@ namespace DevExpress.XtraGrid
         public void AddRange(GridSummaryItem[] items) { base.AddRange(items.Cast<GridGroupSummaryItem>()); }
     }
 
-    /// <summary>Colours the cells of Column (or whole rows with ApplyToRow) where Expression holds.</summary>
+    /// <summary>Colours the cells of Column in the rows where Expression holds.</summary>
     public class StyleFormatCondition
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public GridColumn Column { get; set; }
         public FormatConditionEnum Condition { get; set; }
         public string Expression { get; set; } = "";
-        public bool ApplyToRow { get; set; }
     }
 
     public class StyleFormatConditionCollection : List<StyleFormatCondition> { }

@@ -74,7 +74,7 @@ namespace DevExpress.XtraPrinting
         }
     }
 
-    public class PrintingSystem : IDisposable
+    public class PrintingSystem
     {
         public PrintingSystem() { PreviewFormEx = new PreviewFormEx(this); }
 
@@ -161,7 +161,5 @@ namespace DevExpress.XtraPrinting
             }
             return next;
         }
-
-        public void Dispose() { }
     }
 }

@@ -19,7 +19,8 @@ namespace DevExpress.XtraScheduler
 
         public DateNavigator()
         {
-            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
+            // No double buffering: Mono's finalizer of an undisposed back buffer crashes the process at exit.
+            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
             BackColor = SystemColors.Window;
         }
 
@@ -61,7 +62,7 @@ namespace DevExpress.XtraScheduler
         {
             var g = e.Graphics;
             var fmt = CultureInfo.CurrentCulture.DateTimeFormat;
-            var center = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
+            var center = new StringFormat(StringFormatFlags.NoWrap) { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
             var header = new Rectangle(0, 0, ClientSize.Width, HeaderHeight);
             g.FillRectangle(SystemBrushes.Control, header);
             using (var bold = new Font(Font, FontStyle.Bold))
@@ -72,7 +73,7 @@ namespace DevExpress.XtraScheduler
             {
                 var r = CellBounds(i);
                 r.Offset(0, -RowHeight);
-                g.DrawString(fmt.AbbreviatedDayNames[((int)fmt.FirstDayOfWeek + i) % 7], Font, SystemBrushes.GrayText, r, center);
+                g.DrawString(fmt.ShortestDayNames[((int)fmt.FirstDayOfWeek + i) % 7], Font, SystemBrushes.GrayText, r, center);
             }
             var firstShown = FirstShown;
             for (int i = 0; i < 42; i++)

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress XtraEditors' form and plain controls: XtraForm, SimpleButton, LabelControl and
 // GroupControl, on Form, Button, Label and Panel. Appearance colours, font and alignment are shown.
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
@@ -86,9 +87,12 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A panel with a caption bar (its Text) and a border.</summary>
-    public class GroupControl : Panel
+    public class GroupControl : Panel, System.ComponentModel.ISupportInitialize
     {
         const int CaptionHeight = 20;
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public GroupControl() { Font = AppearanceObject.DefaultFont; ResizeRedraw = true; }
 
