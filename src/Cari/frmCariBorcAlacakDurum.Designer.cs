@@ -80,7 +80,7 @@ namespace AlacakVerecekTakip.Cari
             this.colBorcToplam.OptionsColumn.AllowEdit = false;
             this.colBorcToplam.Visible = true;
             this.colBorcToplam.VisibleIndex = 1;
-            this.colBorcToplam.Width = 130;
+            this.colBorcToplam.Width = 150;
             // 
             // colAlacakToplam
             // 
@@ -92,7 +92,7 @@ namespace AlacakVerecekTakip.Cari
             this.colAlacakToplam.OptionsColumn.AllowEdit = false;
             this.colAlacakToplam.Visible = true;
             this.colAlacakToplam.VisibleIndex = 2;
-            this.colAlacakToplam.Width = 130;
+            this.colAlacakToplam.Width = 150;
             // 
             // colBorcAlacakTutari
             // 
@@ -104,7 +104,7 @@ namespace AlacakVerecekTakip.Cari
             this.colBorcAlacakTutari.OptionsColumn.AllowEdit = false;
             this.colBorcAlacakTutari.Visible = true;
             this.colBorcAlacakTutari.VisibleIndex = 3;
-            this.colBorcAlacakTutari.Width = 130;
+            this.colBorcAlacakTutari.Width = 110;
             // 
             // colBorcAlacakAciklama
             // 

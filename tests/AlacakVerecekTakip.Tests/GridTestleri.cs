@@ -16,7 +16,7 @@ using Xunit;
 
 namespace AlacakVerecekTakip.Tests
 {
-    /// <summary>The list screens' grid: exports through TemelForm.Export, group footer balances, deleting the checked rows.</summary>
+    /// <summary>The list screens' grid: exports and print preview through TemelForm, group footer balances, deleting the checked rows.</summary>
     public class GridTestleri : TestOrtami
     {
         public GridTestleri()
@@ -136,6 +136,21 @@ namespace AlacakVerecekTakip.Tests
                 Assert.Contains("<td>Ali Veli</td>", h);
                 Assert.DoesNotContain("KisiId", h);
                 Assert.DoesNotContain("Net Miktar Açıklama", h);
+            }
+        }
+
+        [Fact]
+        public void Yazici_onizleme_penceresi_gizlenen_kolonu_sonra_geri_gosterir()
+        {
+            var kisi = KisiEkle("Zeki", "Ak");
+            HareketEkle(kisi.KisiId, 1, 1, 100, 1, "a");
+            using (var form = Ac(new frmBorcunuzAlacaginizOlanKisiler()))
+            {
+                var gv = Alan<GridView>(form, "gvListe");
+                typeof(TemelForm).GetMethod("YaziciOnizle", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { Alan<DevExpress.XtraGrid.GridControl>(form, "gcListe"), gv, true, new[] { "BorcAlacakAciklama" } });
+                Assert.Contains("Baskı Önizleme", Mesajlar);
+                Assert.True(gv.Columns["BorcAlacakAciklama"].Visible);
             }
         }
 

@@ -30,6 +30,8 @@ namespace AlacakVerecekTakip.Tests
         public readonly List<string> Mesajlar = new List<string>();
         /// <summary>The answer given when closing (e.g. DialogResult.Yes to confirm Mesajlar.SoruSor).</summary>
         public DialogResult Yanit = DialogResult.OK;
+        /// <summary>Sees each modal window first; returning true leaves it open this time (the test fills it itself).</summary>
+        public Func<Form, bool> ModalIsle;
         readonly Timer _izleyici = new Timer { Interval = 100 };
 
         public TestOrtami()
@@ -48,6 +50,7 @@ namespace AlacakVerecekTakip.Tests
         {
             foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
             {
+                if (ModalIsle?.Invoke(form) == true) continue;
                 // Mono's MessageBox is a Form holding its message in msgbox_text.
                 var mesaj = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                 Mesajlar.Add(mesaj != null ? (string)mesaj.GetValue(form) : form.Text);
@@ -65,6 +68,43 @@ namespace AlacakVerecekTakip.Tests
                 k.CommandText = komut;
                 return k.ExecuteScalar();
             }
+        }
+
+        /// <summary>A private control or component of a form (or a base form), by its designer name.</summary>
+        public static T Al<T>(object form, string ad)
+        {
+            for (var tip = form.GetType(); tip != null; tip = tip.BaseType)
+            {
+                var alan = tip.GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (alan != null) return (T)alan.GetValue(form);
+            }
+            throw new ArgumentException(ad);
+        }
+
+        /// <summary>Shows a form modeless, as far as its Load, so a test can fill it.</summary>
+        public static T Ac<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>Clicks a button, a bar item or another control (e.g. a PictureEdit) of the form by its designer name.</summary>
+        public static void Tikla(Form form, string ad)
+        {
+            var nesne = Al<object>(form, ad);
+            if (nesne is DevExpress.XtraBars.BarItem item) item.PerformClick();
+            else if (nesne is Button b) b.PerformClick();
+            else typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(nesne, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        /// <summary>Focuses a grid row and raises the view's DoubleClick, as a double click on the row does.</summary>
+        public static void CiftTikla(DevExpress.XtraGrid.Views.Grid.GridView gv, int satir)
+        {
+            gv.FocusedRowHandle = satir;
+            gv.GetType().GetMethod("RaiseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(gv, null);
+            Application.DoEvents();
         }
 
         public virtual void Dispose()

@@ -189,7 +189,13 @@ namespace DevExpress.XtraEditors
             var host = new ToolStripControlHost(content) { AutoSize = false, Size = content.Size, Margin = Padding.Empty, Padding = Padding.Empty };
             var drop = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
             drop.Items.Add(host);
-            drop.Closed += (s, e) => { popup = null; BeginInvoke((Action)drop.Dispose); };
+            // Mono's Close leaves the drop-down holding the keyboard capture; it is let go before Dispose.
+            drop.Closed += (s, e) =>
+            {
+                popup = null;
+                typeof(ToolStrip).GetProperty("KeyboardActive", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.SetValue(drop, false);
+                BeginInvoke((Action)drop.Dispose);
+            };
             popup = drop;
             drop.Show(this, new Point(0, Height));
             Box.Focus();
@@ -421,6 +427,8 @@ namespace DevExpress.XtraEditors
         {
             if (panel.Controls.Count == Properties.Items.Count) return;
             panel.Controls.Clear();
+            // SelectedIndex is the edit value's index: an unset (null) EditValue selects an item whose value is null.
+            if (selectedIndex < 0) selectedIndex = Properties.Items.FindIndex(i => i.Value == null);
             for (int i = 0; i < Properties.Items.Count; i++)
             {
                 int index = i;

@@ -15,7 +15,6 @@ namespace DevExpress.XtraGrid.Columns
         public bool ShowInCustomizationForm { get; set; } = true;
     }
 
-    [ToolboxItem(false), DesignTimeVisible(false)]
     public class GridColumn : Component
     {
         bool visible;

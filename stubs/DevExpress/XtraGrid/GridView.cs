@@ -314,7 +314,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         #endregion
 
         #region Focus and selection
-        public int FocusedRowHandle { get { return focusedRowHandle; } set { SetFocus(value); } }
+        /// <summary>A handle that names no row leaves the focus where it is.</summary>
+        public int FocusedRowHandle { get { return focusedRowHandle; } set { if (value >= 0 && value < dataRows.Count || GetGroup(value) != null) SetFocus(value); } }
 
         void SetFocus(int handle)
         {

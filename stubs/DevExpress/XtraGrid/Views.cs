@@ -21,7 +21,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public int FocusedRowHandle { get; }
     }
 
-    [ToolboxItem(false), DesignTimeVisible(false)]
     public abstract class BaseView : Component, ISupportInitialize
     {
         protected bool initializing;
