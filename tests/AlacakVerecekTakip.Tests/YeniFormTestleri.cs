@@ -116,17 +116,21 @@ namespace AlacakVerecekTakip.Tests
         [Fact]
         public void Grup_eklenir_ve_cari_ekle_listesinde_cikar()
         {
+            var cariEkle = Ac(new frmCariEkle());
+            Func<string[]> gruplar = () => ((System.Collections.IEnumerable)Al<LookUpEdit>(cariEkle, "leGrupAdi").Properties.DataSource).Cast<GrupPrm>().Select(g => g.GrupAdi).ToArray();
+            Assert.DoesNotContain("Komşular", gruplar());
+
             var frm = Ac(new frmGrup());
             Tikla(frm, "btnYeni");
             Al<MyTextEdit>(frm, "txtGrupAdi").Text = "Komşular";
             Tikla(frm, "btnKaydet");
+            Assert.Equal(2, Al<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gv").RowCount);
             Assert.True(frm.degisiklikYapidiMi);
             frm.Dispose();
 
-            // frmCariEkle refills its group lookup after frmGrup reports a change.
-            var cariEkle = Ac(new frmCariEkle());
-            var gruplar = (System.Collections.IEnumerable)Al<LookUpEdit>(cariEkle, "leGrupAdi").Properties.DataSource;
-            Assert.Contains("Komşular", gruplar.Cast<GrupPrm>().Select(g => g.GrupAdi));
+            // As frmCariEkle's "+" button does after frmGrup reports a change.
+            cariEkle.GetType().GetMethod("GrupDoldur", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cariEkle, null);
+            Assert.Contains("Komşular", gruplar());
             cariEkle.Dispose();
         }
 

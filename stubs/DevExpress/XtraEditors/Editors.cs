@@ -243,7 +243,8 @@ namespace DevExpress.XtraEditors
         public override void ShowPopup()
         {
             if (Properties.ReadOnly) return;
-            var calendar = new MonthCalendar { MaxSelectionCount = 1 };
+            // The drop-down's font, which it would take when hosted: set here, the calendar sizes itself to it before the host takes its size.
+            var calendar = new MonthCalendar { MaxSelectionCount = 1, Font = SystemFonts.MenuFont };
             if (EditValue is DateTime d) calendar.SetDate(d);
             calendar.DateSelected += (s, e) => { DateTime = e.Start; ClosePopup(); };
             PopupKeys = null;

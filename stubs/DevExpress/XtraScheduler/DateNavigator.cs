@@ -115,6 +115,9 @@ namespace DevExpress.XtraScheduler
                 }
         }
 
+        /// <summary>Hot tracking: the pointer coming over the calendar redraws it, so it shows the caller's latest custom draw.</summary>
+        protected override void OnMouseEnter(EventArgs e) { base.OnMouseEnter(e); Invalidate(); }
+
         void PageMonth(int months)
         {
             month = month.AddMonths(months);
