@@ -61,7 +61,7 @@ namespace AlacakVerecekTakip.Tests
             {
                 ana.Show();
                 Application.DoEvents();
-                var ogeler = YeniFormTestleri.Al<BarManager>(ana, "barManagerMenu").Items.OfType<BarButtonItem>().ToList();
+                var ogeler = Al<BarManager>(ana, "barManagerMenu").Items.OfType<BarButtonItem>().ToList();
                 Assert.Equal(MdiEkranlar.Keys.Concat(Diyaloglar.Keys).OrderBy(x => x), ogeler.Select(x => x.Name).OrderBy(x => x));
 
                 foreach (var oge in ogeler)

@@ -32,9 +32,6 @@ namespace AlacakVerecekTakip.Tests
         void Hareket(Kisi k, int tur, decimal tutar, int gun) =>
             Sql($"INSERT INTO TutarHareket (KisiId,BorcAlacakTuru,TutarCinsId,Borc,Alacak,TarihInt,Saat,HatirlatilsinMi,HatirlatmaTarihiInt,Aciklama) VALUES ({k.KisiId},{tur},1,{(tur == 1 ? tutar : 0)},{(tur == 2 ? tutar : 0)},2024010{gun},'10:00',0,0,'')");
 
-        static string Satirlar(GridView gv, params string[] alanlar) =>
-            string.Join(";", Enumerable.Range(0, gv.RowCount).Select(i => string.Join(" ", alanlar.Select(a => string.Format("{0:0.##}", gv.GetRowCellValue(i, a))))));
-
         static void ArtiTikla(LookUpEdit le) =>
             typeof(ButtonEdit).GetMethod("OnButtonPressed", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(le, new object[] { le.Properties.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>().Single(b => b.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) });

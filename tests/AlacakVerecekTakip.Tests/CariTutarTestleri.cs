@@ -32,9 +32,6 @@ namespace AlacakVerecekTakip.Tests
         void Hareket(Kisi k, int tur, int tutarCins, decimal tutar, int tarih) =>
             Sql($"INSERT INTO TutarHareket (KisiId,BorcAlacakTuru,TutarCinsId,Borc,Alacak,TarihInt,Saat,HatirlatilsinMi,HatirlatmaTarihiInt,Aciklama) VALUES ({k.KisiId},{tur},{tutarCins},{(tur == 1 ? tutar : 0)},{(tur == 2 ? tutar : 0)},{tarih},'10:00',0,0,'')");
 
-        static string Satirlar(GridView gv, params string[] alanlar) =>
-            string.Join(";", Enumerable.Range(0, gv.RowCount).Select(i => string.Join(" ", alanlar.Select(a => string.Format("{0:0.##}", gv.GetRowCellValue(i, a))))));
-
         static TutarHareket Tek() => new TutarHareketDal().Listele().Single();
 
         [Fact]

@@ -44,15 +44,6 @@ namespace AlacakVerecekTakip.Tests
             }));
         }
 
-        static T Alan<T>(object form, string ad) => (T)form.GetType().GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-
-        static T Ac<T>(T form) where T : Form
-        {
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
         static IEnumerable<Control> Denetimler(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Denetimler(k)));
 
         /// <summary>
@@ -95,7 +86,7 @@ namespace AlacakVerecekTakip.Tests
             HareketEkle(ali.KisiId, 1, 2, 40, 2, "b");
             using (var form = Ac(new frmBorcunuzAlacaginizOlanKisiler()))
             {
-                var gv = Alan<GridView>(form, "gvListe");
+                var gv = Al<GridView>(form, "gvListe");
                 Assert.Equal(2, gv.RowCount);
                 string pdf = Path.Combine(Klasor, "rapor.pdf"), xls = Path.Combine(Klasor, "rapor.xls"), html = Path.Combine(Klasor, "rapor.html");
                 // The net description column is hidden for the exports; KisiId is hidden by the designer.
@@ -146,9 +137,9 @@ namespace AlacakVerecekTakip.Tests
             HareketEkle(kisi.KisiId, 1, 1, 100, 1, "a");
             using (var form = Ac(new frmBorcunuzAlacaginizOlanKisiler()))
             {
-                var gv = Alan<GridView>(form, "gvListe");
+                var gv = Al<GridView>(form, "gvListe");
                 typeof(TemelForm).GetMethod("YaziciOnizle", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(form, new object[] { Alan<DevExpress.XtraGrid.GridControl>(form, "gcListe"), gv, true, new[] { "BorcAlacakAciklama" } });
+                    .Invoke(form, new object[] { Al<DevExpress.XtraGrid.GridControl>(form, "gcListe"), gv, true, new[] { "BorcAlacakAciklama" } });
                 Assert.Contains("Baskı Önizleme", Mesajlar);
                 Assert.True(gv.Columns["BorcAlacakAciklama"].Visible);
             }
@@ -167,7 +158,7 @@ namespace AlacakVerecekTakip.Tests
             HareketEkle(kisi.KisiId, 1, 2, 5, 5, "c");
             using (var form = Ac(new frmCariTutarHareket(kisi)))
             {
-                var gv = Alan<GridView>(form, "gvListe");
+                var gv = Al<GridView>(form, "gvListe");
                 var gruplar = Enumerable.Range(1, 2).Select(i => -i).ToDictionary(h => (string)gv.GetRowCellValue(h, "TutarCinsiAdi"));
                 Assert.Equal(3, gv.GetChildRowCount(gruplar["TL"]));
                 // The sums of the TL group, then the balances of each group's last row (TL: 100 - 30 + 5).
@@ -186,13 +177,13 @@ namespace AlacakVerecekTakip.Tests
             foreach (var (gun, aciklama) in new[] { (1, "a"), (2, "b"), (3, "c"), (4, "d") }) HareketEkle(kisi.KisiId, 1, 2, 10 * gun, gun, aciklama);
             using (var form = Ac(new frmCariTutarHareket(kisi)))
             {
-                var gv = Alan<GridView>(form, "gvListe");
+                var gv = Al<GridView>(form, "gvListe");
                 // The user picks the "by me" listing, which the reload after deleting follows.
-                Alan<DevExpress.XtraEditors.RadioGroup>(form, "rgListelemeSecenegi").SelectedIndex = 0;
+                Al<DevExpress.XtraEditors.RadioGroup>(form, "rgListelemeSecenegi").SelectedIndex = 0;
                 Assert.Equal(0, gv.SelectedRowsCount);
                 foreach (int h in Enumerable.Range(0, gv.RowCount).Where(h => "bd".Contains((string)gv.GetRowCellValue(h, "Aciklama")))) gv.SelectRow(h);
                 Yanit = DialogResult.Yes;
-                Alan<Button>(form, "btnSecilenleriSil").PerformClick();
+                Al<Button>(form, "btnSecilenleriSil").PerformClick();
                 Assert.Contains("2 kayıt başarıyla silindi.", Mesajlar);
                 Assert.Equal(new[] { "a", "c" }, new TutarHareketDal().Listele(null).Select(x => x.Aciklama).OrderBy(x => x));
                 Assert.Equal(2, gv.RowCount);

@@ -23,9 +23,6 @@ namespace AlacakVerecekTakip.Tests
         void GelirGider(int tip, int turId, decimal tutar, int tarih) =>
             Sql($"INSERT INTO GelirGiderHareket (GelirGiderId,TutarCinsId,IslemTipi,GelirTutar,GiderTutar,TarihInt,Saat,Aciklama) VALUES ({turId},1,{tip},{(tip == 1 ? tutar : 0)},{(tip == 2 ? tutar : 0)},{tarih},'10:00','')");
 
-        static string Satirlar(GridView gv, params string[] alanlar) =>
-            string.Join(";", Enumerable.Range(0, gv.RowCount).Select(i => string.Join(" ", alanlar.Select(a => string.Format("{0:0.##}", gv.GetRowCellValue(i, a))))));
-
         [Fact]
         public void Kasa_hareket_bugunun_satirlarini_bakiyesiyle_listeler_ve_kasa_satirini_acar()
         {

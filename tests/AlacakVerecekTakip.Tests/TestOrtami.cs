@@ -107,6 +107,10 @@ namespace AlacakVerecekTakip.Tests
             Application.DoEvents();
         }
 
+        /// <summary>The grid's rows as text: the given fields of each row, rows joined by ';'.</summary>
+        public static string Satirlar(DevExpress.XtraGrid.Views.Grid.GridView gv, params string[] alanlar) =>
+            string.Join(";", Enumerable.Range(0, gv.RowCount).Select(i => string.Join(" ", alanlar.Select(a => string.Format("{0:0.##}", gv.GetRowCellValue(i, a))))));
+
         public virtual void Dispose()
         {
             _izleyici.Dispose();

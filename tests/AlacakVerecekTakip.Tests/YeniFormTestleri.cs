@@ -21,25 +21,6 @@ namespace AlacakVerecekTakip.Tests
     /// </summary>
     public class YeniFormTestleri : TestOrtami
     {
-        /// <summary>A private control or component of the form, by its designer name.</summary>
-        internal static T Al<T>(Form form, string ad)
-        {
-            return (T)form.GetType().GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
-        static T Ac<T>(T form) where T : Form
-        {
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        static void Tikla(Form form, string buton)
-        {
-            Al<Button>(form, buton).PerformClick();
-            Application.DoEvents();
-        }
-
         /// <summary>Saves through the form and returns whether it reported OK, then closes it.</summary>
         static bool Kaydet(Form form)
         {
