@@ -46,24 +46,15 @@ namespace AlacakVerecekTakip.Tests
 
         static IEnumerable<Control> Denetimler(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Denetimler(k)));
 
-        /// <summary>
-        /// Runs TemelForm.Export, answering Mono's save dialog with the given path (the shared watcher,
-        /// which would cancel it, is paused meanwhile).
-        /// </summary>
+        /// <summary>Runs TemelForm.Export, answering Mono's save dialog with the given path.</summary>
         void DisaAktar(TemelForm form, string tur, GridView gv, string dosya, params string[] gizlenecekler)
         {
-            var izleyici = (Timer)typeof(TestOrtami).GetField("_izleyici", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
-            izleyici.Stop();
-            var kaydet = new Timer { Interval = 50 };
-            kaydet.Tick += (s, e) =>
+            ModalIsle = dialog =>
             {
-                foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    Denetimler(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.Text.StartsWith("Rapor_")).Text = dosya;
-                    Denetimler(dialog).OfType<Button>().First(b => b.Text == "Save").PerformClick();
-                }
+                Denetimler(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.Text.StartsWith("Rapor_")).Text = dosya;
+                Denetimler(dialog).OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                return true;
             };
-            kaydet.Start();
             try
             {
                 var turler = typeof(TemelForm).GetNestedType("EnumExportFormatTuru", BindingFlags.NonPublic);
@@ -72,8 +63,7 @@ namespace AlacakVerecekTakip.Tests
             }
             finally
             {
-                kaydet.Dispose();
-                izleyici.Start();
+                ModalIsle = null;
             }
         }
 
