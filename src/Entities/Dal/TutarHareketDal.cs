@@ -108,7 +108,11 @@ namespace AlacakVerecekTakip.Entities.Dal
                                 AlacakToplam = tcGrup.Sum(x => x.Borc),
                             }
                             ).OrderBy(x=>x.TutarCinsiAdi).ToList();
-
+                foreach (var satir in list)
+                {
+                    satir.BorcAlacakTutari = Math.Abs(satir.BorcToplam - satir.AlacakToplam);
+                    satir.BorcAlacakAciklama = BorcAlacakAciklama(satir.BorcToplam, satir.AlacakToplam);
+                }
                 return list;
             }
         }
