@@ -22,16 +22,6 @@ namespace AlacakVerecekTakip.Tests
             File.Delete("gridLayoutCari.xml");
         }
 
-        Kisi KisiEkle(string adi)
-        {
-            Sql($"INSERT INTO Kisi VALUES (NULL,1,1,'{adi}','Ak'" + string.Concat(Enumerable.Repeat(",''", 23)) + ")");
-            return new KisiDal().Listele().Last();
-        }
-
-        /// <summary>Type 1: the person received (stored in Borc); type 2: the person gave (Alacak).</summary>
-        void Hareket(Kisi k, int tur, decimal tutar, int gun) =>
-            Sql($"INSERT INTO TutarHareket (KisiId,BorcAlacakTuru,TutarCinsId,Borc,Alacak,TarihInt,Saat,HatirlatilsinMi,HatirlatmaTarihiInt,Aciklama) VALUES ({k.KisiId},{tur},1,{(tur == 1 ? tutar : 0)},{(tur == 2 ? tutar : 0)},2024010{gun},'10:00',0,0,'')");
-
         static void ArtiTikla(LookUpEdit le) =>
             typeof(ButtonEdit).GetMethod("OnButtonPressed", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(le, new object[] { le.Properties.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>().Single(b => b.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) });
@@ -80,7 +70,7 @@ namespace AlacakVerecekTakip.Tests
         {
             var ali = KisiEkle("Ali");
             KisiEkle("Veli");
-            Hareket(ali, 1, 100, 1);
+            Hareket(ali.KisiId, 1, 100, 20240101);
             using (var frm = Ac(new frmCariListele()))
             {
                 var gv = Al<GridView>(frm, "gvCariler");
@@ -124,8 +114,8 @@ namespace AlacakVerecekTakip.Tests
         public void CariTutarHareket_bana_ve_kisiye_gore_listeler_cift_tik_kayda_gore_pencere_acar()
         {
             var ali = KisiEkle("Ali");
-            Hareket(ali, 1, 100, 1);
-            Hareket(ali, 2, 30, 2);
+            Hareket(ali.KisiId, 1, 100, 20240101);
+            Hareket(ali.KisiId, 2, 30, 20240102);
             using (var frm = Ac(new frmCariTutarHareket(ali)))
             {
                 var gv = Al<GridView>(frm, "gvListe");
@@ -133,7 +123,7 @@ namespace AlacakVerecekTakip.Tests
                 Assert.Equal("Sayın Kullanıcı , Ali Ak kişisine ait Para Hareketlerinizin Listesi", gv.ViewCaption);
                 Assert.Equal("Ali Ak Verilen / Ödeme  100  100;Ali Ak Alınan / Tahsilat 30   70", Satirlar(gv, alanlar));
                 // After the entry dialog the list is reloaded in the listing the radio group shows.
-                Hareket(ali, 2, 5, 3);
+                Hareket(ali.KisiId, 2, 5, 20240103);
                 Tikla(frm, "btnTutarAliyorum");
                 Assert.Equal("Ali Ak", gv.GetRowCellValue(2, "KisiAdi"));
                 Al<RadioGroup>(frm, "rgListelemeSecenegi").SelectedIndex = 1;

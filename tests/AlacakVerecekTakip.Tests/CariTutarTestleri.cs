@@ -15,22 +15,10 @@ namespace AlacakVerecekTakip.Tests
     /// <summary>Money received and given (frmCariTutarAliyorum/Veriyorum), the debt lists and all movements.</summary>
     public class CariTutarTestleri : TestOrtami
     {
-        static readonly int Bugun = DateTime.Today.ToIntFromDateTime();
-
         public CariTutarTestleri()
         {
             Sql("INSERT INTO TutarCinsPrm (TutarCinsId,TutarCinsAdi,VarsayilanMi,SiraNo) VALUES (2,'USD',0,2)");
         }
-
-        Kisi KisiEkle(string adi)
-        {
-            Sql($"INSERT INTO Kisi VALUES (NULL,1,1,'{adi}','Ak'" + string.Concat(Enumerable.Repeat(",''", 23)) + ")");
-            return new KisiDal().Listele().Last();
-        }
-
-        /// <summary>Type 1: the person received (the user gave, Borc); type 2: the person gave (Alacak).</summary>
-        void Hareket(Kisi k, int tur, int tutarCins, decimal tutar, int tarih) =>
-            Sql($"INSERT INTO TutarHareket (KisiId,BorcAlacakTuru,TutarCinsId,Borc,Alacak,TarihInt,Saat,HatirlatilsinMi,HatirlatmaTarihiInt,Aciklama) VALUES ({k.KisiId},{tur},{tutarCins},{(tur == 1 ? tutar : 0)},{(tur == 2 ? tutar : 0)},{tarih},'10:00',0,0,'')");
 
         static TutarHareket Tek() => new TutarHareketDal().Listele().Single();
 
@@ -125,12 +113,12 @@ namespace AlacakVerecekTakip.Tests
         public void Borc_listeleri_kisileri_para_cinsi_basina_dogru_listeye_koyar_ve_secilenden_tahsil_eder()
         {
             Kisi ali = KisiEkle("Ali"), zeki = KisiEkle("Zeki"), veli = KisiEkle("Veli");
-            Hareket(ali, 2, 1, 100, Bugun);
-            Hareket(zeki, 1, 1, 50, Bugun);
-            Hareket(zeki, 2, 1, 10, Bugun);
-            Hareket(zeki, 1, 2, 20, Bugun);
-            Hareket(veli, 1, 1, 30, Bugun);
-            Hareket(veli, 2, 1, 30, Bugun);
+            Hareket(ali.KisiId, 2, 100, Bugun);
+            Hareket(zeki.KisiId, 1, 50, Bugun);
+            Hareket(zeki.KisiId, 2, 10, Bugun);
+            Hareket(zeki.KisiId, 1, 20, Bugun, 2);
+            Hareket(veli.KisiId, 1, 30, Bugun);
+            Hareket(veli.KisiId, 2, 30, Bugun);
             string[] alanlar = { "AdiSoyadi", "TutarCinsiAdi", "BorcToplam", "AlacakToplam", "BorcAlacakTutari", "BorcAlacakAciklama" };
             using (var frm = Ac(new frmBorcunuzAlacaginizOlanKisiler()))
                 Assert.Equal("Ali Ak TL 100 0 100 Borcunuz Var;Veli Ak TL 30 30 0 Borç-Alacak Durumunuz Yok;Zeki Ak TL 10 50 40 Alacağınız Var;Zeki Ak USD 0 20 20 Alacağınız Var",
@@ -168,11 +156,11 @@ namespace AlacakVerecekTakip.Tests
         {
             var ali = KisiEkle("Ali");
             int gecenYil = DateTime.Today.AddYears(-1).ToIntFromDateTime();
-            Hareket(ali, 2, 1, 100, Bugun);
-            Hareket(ali, 1, 1, 30, Bugun);
-            Hareket(ali, 1, 2, 5, Bugun);
-            Hareket(ali, 1, 1, 70, gecenYil);
-            Hareket(ali, 2, 1, 8, new DateTime(2020, 3, 1).ToIntFromDateTime());
+            Hareket(ali.KisiId, 2, 100, Bugun);
+            Hareket(ali.KisiId, 1, 30, Bugun);
+            Hareket(ali.KisiId, 1, 5, Bugun, 2);
+            Hareket(ali.KisiId, 1, 70, gecenYil);
+            Hareket(ali.KisiId, 2, 8, new DateTime(2020, 3, 1).ToIntFromDateTime());
             using (var frm = Ac(new frmTumAldiklarimveVerdiklerim()))
             {
                 var gv = Al<GridView>(frm, "gvListe");

@@ -13,15 +13,6 @@ namespace AlacakVerecekTakip.Tests
     /// <summary>General screens: overall debt/credit, daily movements, daily notes, reminders.</summary>
     public class GenelTestleri : TestOrtami
     {
-        static readonly int Bugun = DateTime.Today.ToIntFromDateTime(), Eski = new DateTime(2020, 1, 1).ToIntFromDateTime();
-
-        /// <summary>Type 1: the person received (Borc, the user gave); type 2: the person gave (Alacak, the user received).</summary>
-        void Hareket(int kisiId, int tur, decimal tutar, int tarih, int tutarCins = 1) =>
-            Sql($"INSERT INTO TutarHareket (KisiId,BorcAlacakTuru,TutarCinsId,Borc,Alacak,TarihInt,Saat,HatirlatilsinMi,HatirlatmaTarihiInt,Aciklama) VALUES ({kisiId},{tur},{tutarCins},{(tur == 1 ? tutar : 0)},{(tur == 2 ? tutar : 0)},{tarih},'10:00',0,0,'')");
-
-        void Kisi(int guvenirlik) =>
-            Sql($"INSERT INTO Kisi (GrupId,GuvenirlikDurumId,Adi,Soyadi,CepTel1,CepTel2,EvTel,IsTel,FaxNo,Meslegi,CalistigiFirma,DogumTarihi,EMail,WebSitesi,EvAdresi,IsAdresi," +
-                $"OzelAlan1,OzelAlan2,OzelAlan3,OzelAlan4,OzelAlan5,OzelAlan6,OzelAlan7,OzelAlan8,OzelAlan9,OzelAlan10,EkBilgiler) VALUES (1,{guvenirlik},'Ali','Veli'" + string.Concat(Enumerable.Repeat(",''", 23)) + ")");
 
         /// <summary>A group footer cell's text as the grid draws it (after CustomDrawRowFooterCell).</summary>
         static string Altlik(GridView gv, int grup, string alan)
@@ -36,8 +27,8 @@ namespace AlacakVerecekTakip.Tests
         {
             Sql("INSERT INTO TutarCinsPrm (TutarCinsId,TutarCinsAdi,VarsayilanMi,SiraNo) VALUES (2,'USD',0,2)");
             Sql("INSERT INTO GuvenirlikDurumPrm (GuvenirlikDurumId,GuvenirlikDurumAdi) VALUES (2,'Normal')");
-            Kisi(1);
-            Kisi(2);
+            KisiEkle("Ali", "Veli", 1);
+            KisiEkle("Ali", "Veli", 2);
             Hareket(1, 1, 200, Bugun);
             Hareket(1, 2, 150, Bugun);
             Hareket(2, 2, 80, Eski);
@@ -67,7 +58,7 @@ namespace AlacakVerecekTakip.Tests
         [Fact]
         public void Gunluk_islemler_donemin_kasa_gelir_gider_ve_kisi_satirlarini_listeler()
         {
-            Kisi(1);
+            KisiEkle("Ali", "Veli", 1);
             Hareket(1, 2, 40, Bugun);
             Hareket(1, 1, 25, Eski);
             Sql($"INSERT INTO KasaHareket (TarihInt,Saat,KasaHareketTuru,TutarCinsId,GirisTutar,CikisTutar,Aciklama) VALUES ({Bugun},'09:00','C',1,0,70,'')");

@@ -14,8 +14,6 @@ namespace AlacakVerecekTakip.Tests
     /// <summary>Cash (frmKasaHareket, frmKasaBakiye) and income/expense (frmGelirGiderHareket, frmGider) screens.</summary>
     public class KasaGelirGiderTestleri : TestOrtami
     {
-        static readonly int Bugun = DateTime.Today.ToIntFromDateTime(), Eski = new DateTime(2020, 1, 1).ToIntFromDateTime();
-
         void Kasa(string tur, decimal tutar, int tarih, int tutarCins = 1) =>
             Sql($"INSERT INTO KasaHareket (TarihInt,Saat,KasaHareketTuru,TutarCinsId,GirisTutar,CikisTutar,Aciklama) VALUES ({tarih},'10:00','{tur}',{tutarCins},{(tur == "G" ? tutar : 0)},{(tur == "C" ? tutar : 0)},'')");
 

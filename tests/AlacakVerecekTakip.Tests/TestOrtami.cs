@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using AlacakVerecekContext;
+using AlacakVerecekTakip.Entities.Dal;
 using AlacakVerecekTakip.Entities.Db;
 using Mono.Data.Sqlite;
 using Xunit;
@@ -33,6 +35,8 @@ namespace AlacakVerecekTakip.Tests
         /// <summary>Sees each modal window first; returning true leaves it open this time (the test fills it itself).</summary>
         public Func<Form, bool> ModalIsle;
         readonly Timer _izleyici = new Timer { Interval = 100 };
+        /// <summary>Today and an old day, as the program stores dates (yyyyMMdd).</summary>
+        public static readonly int Bugun = DateTime.Today.ToIntFromDateTime(), Eski = new DateTime(2020, 1, 1).ToIntFromDateTime();
 
         public TestOrtami()
         {
@@ -69,6 +73,17 @@ namespace AlacakVerecekTakip.Tests
                 return k.ExecuteScalar();
             }
         }
+
+        /// <summary>Adds a person in group 1 with the given trust status and returns it.</summary>
+        public Kisi KisiEkle(string adi, string soyadi = "Ak", int guvenirlik = 1)
+        {
+            Sql($"INSERT INTO Kisi VALUES (NULL,1,{guvenirlik},'{adi}','{soyadi}'" + string.Concat(Enumerable.Repeat(",''", 23)) + ")");
+            return new KisiDal().Listele().Last();
+        }
+
+        /// <summary>Type 1: the person received (the user gave, Borc); type 2: the person gave (Alacak, the user received).</summary>
+        public void Hareket(int kisiId, int tur, decimal tutar, int tarih, int tutarCins = 1) =>
+            Sql($"INSERT INTO TutarHareket (KisiId,BorcAlacakTuru,TutarCinsId,Borc,Alacak,TarihInt,Saat,HatirlatilsinMi,HatirlatmaTarihiInt,Aciklama) VALUES ({kisiId},{tur},{tutarCins},{(tur == 1 ? tutar : 0)},{(tur == 2 ? tutar : 0)},{tarih},'10:00',0,0,'')");
 
         /// <summary>A private control or component of a form (or a base form), by its designer name.</summary>
         public static T Al<T>(object form, string ad)
