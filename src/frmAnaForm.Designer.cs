@@ -52,7 +52,16 @@ namespace AlacakVerecekTakip
             this.barSifreDegistir = new DevExpress.XtraBars.BarButtonItem();
             this.barSifremiUnuttum = new DevExpress.XtraBars.BarButtonItem();
             this.barEskiProgramdanVeriAktarma = new DevExpress.XtraBars.BarButtonItem();
+            this.gcHatirlatma = new AlacakVerecekTakip.UserControls.MyGridControl();
+            this.gvHatirlatma = new AlacakVerecekTakip.UserControls.MyGridView();
+            this.colHatirlatmaId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTarih = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colHatirlatmaTurAdi = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colKonu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAciklama = new DevExpress.XtraGrid.Columns.GridColumn();
             ((System.ComponentModel.ISupportInitialize)(this.barManagerMenu)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcHatirlatma)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvHatirlatma)).BeginInit();
             this.SuspendLayout();
             // 
             // barManagerMenu
@@ -394,11 +403,90 @@ namespace AlacakVerecekTakip
             this.barDockControlRight.Location = new System.Drawing.Point(1024, 24);
             this.barDockControlRight.Size = new System.Drawing.Size(0, 576);
             // 
+            // gcHatirlatma
+            // 
+            this.gcHatirlatma.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.gcHatirlatma.Location = new System.Drawing.Point(0, 400);
+            this.gcHatirlatma.MainView = this.gvHatirlatma;
+            this.gcHatirlatma.Name = "gcHatirlatma";
+            this.gcHatirlatma.Size = new System.Drawing.Size(1024, 200);
+            this.gcHatirlatma.TabIndex = 4;
+            this.gcHatirlatma.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvHatirlatma});
+            // 
+            // gvHatirlatma
+            // 
+            this.gvHatirlatma.Appearance.HeaderPanel.ForeColor = System.Drawing.Color.Maroon;
+            this.gvHatirlatma.Appearance.HeaderPanel.Options.UseForeColor = true;
+            this.gvHatirlatma.Appearance.ViewCaption.ForeColor = System.Drawing.Color.Maroon;
+            this.gvHatirlatma.Appearance.ViewCaption.Options.UseForeColor = true;
+            this.gvHatirlatma.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colHatirlatmaId,
+            this.colTarih,
+            this.colHatirlatmaTurAdi,
+            this.colKonu,
+            this.colAciklama});
+            this.gvHatirlatma.GridControl = this.gcHatirlatma;
+            this.gvHatirlatma.Name = "gvHatirlatma";
+            this.gvHatirlatma.OptionsView.ShowGroupPanel = false;
+            this.gvHatirlatma.OptionsView.ShowViewCaption = true;
+            this.gvHatirlatma.ViewCaption = "Hatırlatmalar";
+            this.gvHatirlatma.DoubleClick += new System.EventHandler(this.gvHatirlatma_DoubleClick);
+            this.gvHatirlatma.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gvHatirlatma_KeyDown);
+            // 
+            // colHatirlatmaId
+            // 
+            this.colHatirlatmaId.FieldName = "HatirlatmaId";
+            this.colHatirlatmaId.Name = "colHatirlatmaId";
+            // 
+            // colTarih
+            // 
+            this.colTarih.Caption = "Tarih";
+            this.colTarih.DisplayFormat.FormatString = "dd/MM/yyyy";
+            this.colTarih.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.colTarih.FieldName = "Tarih";
+            this.colTarih.Name = "colTarih";
+            this.colTarih.OptionsColumn.AllowEdit = false;
+            this.colTarih.Visible = true;
+            this.colTarih.VisibleIndex = 0;
+            this.colTarih.Width = 100;
+            // 
+            // colHatirlatmaTurAdi
+            // 
+            this.colHatirlatmaTurAdi.Caption = "Hatırlatma Türü";
+            this.colHatirlatmaTurAdi.FieldName = "HatirlatmaTurAdi";
+            this.colHatirlatmaTurAdi.Name = "colHatirlatmaTurAdi";
+            this.colHatirlatmaTurAdi.OptionsColumn.AllowEdit = false;
+            this.colHatirlatmaTurAdi.Visible = true;
+            this.colHatirlatmaTurAdi.VisibleIndex = 1;
+            this.colHatirlatmaTurAdi.Width = 150;
+            // 
+            // colKonu
+            // 
+            this.colKonu.Caption = "Konu";
+            this.colKonu.FieldName = "Konu";
+            this.colKonu.Name = "colKonu";
+            this.colKonu.OptionsColumn.AllowEdit = false;
+            this.colKonu.Visible = true;
+            this.colKonu.VisibleIndex = 2;
+            this.colKonu.Width = 250;
+            // 
+            // colAciklama
+            // 
+            this.colAciklama.Caption = "Açıklama";
+            this.colAciklama.FieldName = "Aciklama";
+            this.colAciklama.Name = "colAciklama";
+            this.colAciklama.OptionsColumn.AllowEdit = false;
+            this.colAciklama.Visible = true;
+            this.colAciklama.VisibleIndex = 3;
+            this.colAciklama.Width = 450;
+            // 
             // frmAnaForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1024, 600);
+            this.Controls.Add(this.gcHatirlatma);
             this.Controls.Add(this.barDockControlLeft);
             this.Controls.Add(this.barDockControlRight);
             this.Controls.Add(this.barDockControlBottom);
@@ -410,6 +498,8 @@ namespace AlacakVerecekTakip
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.frmAnaForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.barManagerMenu)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcHatirlatma)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvHatirlatma)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -450,5 +540,12 @@ namespace AlacakVerecekTakip
         private DevExpress.XtraBars.BarButtonItem barSifreDegistir;
         private DevExpress.XtraBars.BarButtonItem barSifremiUnuttum;
         private DevExpress.XtraBars.BarButtonItem barEskiProgramdanVeriAktarma;
+        private AlacakVerecekTakip.UserControls.MyGridControl gcHatirlatma;
+        private AlacakVerecekTakip.UserControls.MyGridView gvHatirlatma;
+        private DevExpress.XtraGrid.Columns.GridColumn colHatirlatmaId;
+        private DevExpress.XtraGrid.Columns.GridColumn colTarih;
+        private DevExpress.XtraGrid.Columns.GridColumn colHatirlatmaTurAdi;
+        private DevExpress.XtraGrid.Columns.GridColumn colKonu;
+        private DevExpress.XtraGrid.Columns.GridColumn colAciklama;
     }
 }

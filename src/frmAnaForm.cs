@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
 using AlacakVerecekContext;
 using AlacakVerecekTakip.Cari;
 using AlacakVerecekTakip.Diger;
@@ -28,9 +29,50 @@ namespace AlacakVerecekTakip
 
         private void frmAnaForm_Load(object sender, EventArgs e)
         {
-            DbUpdater.VeritabaniniGuncelle(8);
+            // A failed step leaves the database at its previous version, which the screens can't use.
+            if (!DbUpdater.VeritabaniniGuncelle(8))
+            {
+                Mesajlar.Hata("Veritabanı güncellenemedi. Program kapatılacak..!");
+                // Closed after Load returns: Mono can't show a form that closed inside its own Load.
+                BeginInvoke(new MethodInvoker(Close));
+                return;
+            }
             AktifKullanici.KullaniciAyarlari = new AyarlarDal().Listele().Single();
+            HatirlatmalariListele();
         }
+
+        #region Hatırlatmalar
+
+        /// <summary>
+        /// Lists the reminders marked to be shown at program start (Durum 1), in date order.
+        /// </summary>
+        void HatirlatmalariListele()
+        {
+            gcHatirlatma.DataSource = new HatirlatmaDal().HatirlatmaListele().Where(x => x.Durum == 1).ToList();
+        }
+
+        private void gvHatirlatma_DoubleClick(object sender, EventArgs e)
+        {
+            var hatirlatmaId = gvHatirlatma.GetFocusedRowCellValue(colHatirlatmaId);
+            if (hatirlatmaId == null) return;
+
+            var frm = new frmHatirlatmaEkle { _secilenHatirlatmaId = hatirlatmaId.ToInt() };
+            // OK means the reminder was changed or deleted.
+            if (frm.ShowDialog() == DialogResult.OK)
+            {
+                HatirlatmalariListele();
+            }
+        }
+
+        private void gvHatirlatma_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                gvHatirlatma_DoubleClick(sender, e);
+            }
+        }
+
+        #endregion
 
         #region Cari
 
@@ -81,6 +123,7 @@ namespace AlacakVerecekTakip
         private void barHatirlatmaEkle_ItemClick(object sender, ItemClickEventArgs e)
         {
             Araclar.PopupFormAc<frmHatirlatmaEkle>();
+            HatirlatmalariListele();
         }
 
         #endregion

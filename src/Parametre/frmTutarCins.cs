@@ -17,6 +17,7 @@ namespace AlacakVerecekTakip.Parametre
         TutarCinsDal _tutarCinsDal = new TutarCinsDal();
         TutarHareketDal _tutarHareketDal = new TutarHareketDal();
         KasaHareketDal _kasaHareketDal = new KasaHareketDal();
+        GelirGiderHareketDal _gelirGiderHareketDal = new GelirGiderHareketDal();
         int _tutarCinsId;
         public bool degisiklikYapildiMi = false;
 
@@ -119,7 +120,7 @@ namespace AlacakVerecekTakip.Parametre
             IdSec(treeListe);
             if (_secilenId > 0)
             {
-                // Deletion is refused while any amount or cash movement still references this
+                // Deletion is refused while any amount, cash or income/expense movement still references this
                 // currency, so no movement is left pointing at a removed row.
                 if(_tutarHareketDal.KayitVarMi(x=> x.TutarCinsId == _secilenId))
                 {
@@ -128,6 +129,10 @@ namespace AlacakVerecekTakip.Parametre
                 else if (_kasaHareketDal.KayitVarMi(x=> x.TutarCinsId == _secilenId))
                 {
                     Mesajlar.Uyari(this, "Bu Tutar cinsinde olan Kasa Giriş/Çıkış kayıtlarınız olduğu için seçilen tutar cinsini silemezsiniz..!");
+                }
+                else if (_gelirGiderHareketDal.KayitVarMi(x=> x.TutarCinsId == _secilenId))
+                {
+                    Mesajlar.Uyari(this, "Bu Tutar cinsinde olan Gelir/Gider kayıtlarınız olduğu için seçilen tutar cinsini silemezsiniz..!");
                 }
                 else
                 {

@@ -8,6 +8,7 @@ using AlacakVerecekTakip.GelirGider;
 using AlacakVerecekTakip.Genel;
 using AlacakVerecekTakip.Kasa;
 using DevExpress.XtraBars;
+using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
 namespace AlacakVerecekTakip.Tests
@@ -103,6 +104,43 @@ namespace AlacakVerecekTakip.Tests
                 Assert.Equal(8L, Sql("SELECT VeritabaniVersiyonNo FROM Ayarlar WHERE Id = 1"));
                 Assert.Equal(8, AktifKullanici.KullaniciAyarlari.VeritabaniVersiyonNo);
                 Assert.Equal(1L, Sql("SELECT COUNT(*) FROM sqlite_master WHERE type = 'table' AND name = 'GelirGiderHareket'"));
+            }
+        }
+
+        [Fact]
+        public void Guncelleme_basarisizsa_hata_gosterilir_ve_ana_form_kapanir()
+        {
+            // Step 8 fails on the GelirGiderHareket that already exists.
+            Sql("DROP TABLE GelirGiderHareket; DROP TABLE GelirGiderPrm; CREATE TABLE GelirGiderHareket (Id INTEGER); UPDATE Ayarlar SET VeritabaniVersiyonNo = 7 WHERE Id = 1");
+            var ana = Ac(new frmAnaForm());
+            Application.DoEvents();
+            Assert.Equal("Veritabanı güncellenemedi. Program kapatılacak..!", Mesajlar.Single());
+            Assert.True(ana.IsDisposed);
+        }
+
+        [Fact]
+        public void Acilista_gosterilecek_hatirlatmalar_listelenir_acilir_ve_silinir()
+        {
+            // Durum 0 is not shown; a reminder whose type is missing drops out of the join.
+            Sql("INSERT INTO HatirlatmaTurPrm (HatirlatmaTurAdi) VALUES ('Fatura');" +
+                "INSERT INTO Hatirlatma (TarihInt,Durum,HatirlatmaTurId,Konu,Aciklama) VALUES (20240501,1,1,'Kira',''),(20240401,1,2,'Su',''),(20240301,0,1,'Gaz',''),(20240201,1,99,'Tursuz','')");
+            using (var ana = Ac(new frmAnaForm()))
+            {
+                var gv = Al<GridView>(ana, "gvHatirlatma");
+                Assert.Equal("Su Fatura;Kira Genel", Satirlar(gv, "Konu", "HatirlatmaTurAdi"));
+
+                bool silindi = false;
+                Yanit = DialogResult.Yes;
+                ModalIsle = f =>
+                {
+                    if (!(f is frmHatirlatmaEkle)) return false;
+                    if (!silindi) f.BeginInvoke((Action)(() => Tikla(f, "btnSil")));
+                    silindi = true;
+                    return true;
+                };
+                CiftTikla(gv, 0);
+                Assert.Equal("Kira Genel", Satirlar(gv, "Konu", "HatirlatmaTurAdi"));
+                Assert.Equal(0L, Sql("SELECT COUNT(*) FROM Hatirlatma WHERE Konu = 'Su'"));
             }
         }
     }

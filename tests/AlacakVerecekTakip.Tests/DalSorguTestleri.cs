@@ -58,24 +58,6 @@ namespace AlacakVerecekTakip.Tests
         }
 
         [Fact]
-        public void HatirlatmaListele_tur_adiyla_tarihe_gore()
-        {
-            Sql("INSERT INTO HatirlatmaTurPrm (HatirlatmaTurAdi) VALUES ('Fatura')");
-            var dal = new HatirlatmaDal();
-            dal.TopluEkle(new List<Hatirlatma>
-            {
-                new Hatirlatma { TarihInt = 20240501, Durum = 0, HatirlatmaTurId = 1, Konu = "Kira", Aciklama = "" },
-                new Hatirlatma { TarihInt = 20240401, Durum = 1, HatirlatmaTurId = 2, Konu = "Su", Aciklama = "x" },
-                new Hatirlatma { TarihInt = 20240301, Durum = 0, HatirlatmaTurId = 99, Konu = "Tursuz", Aciklama = "" },
-            });
-            var liste = dal.HatirlatmaListele().ToList();
-            Assert.Equal(new[] { "Su", "Kira" }, liste.Select(x => x.Konu));
-            Assert.Equal(new[] { "Fatura", "Genel" }, liste.Select(x => x.HatirlatmaTurAdi));
-            Assert.Equal(new DateTime(2024, 4, 1), liste[0].Tarih);
-            Assert.Equal(1, liste[0].Durum);
-        }
-
-        [Fact]
         public void GenelKasaBakiyeListele_tutar_cinsine_gore_toplar()
         {
             Sql("INSERT INTO TutarCinsPrm (TutarCinsAdi, VarsayilanMi, SiraNo) VALUES ('USD', 0, 2)");

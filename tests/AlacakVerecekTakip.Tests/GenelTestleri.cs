@@ -109,7 +109,7 @@ namespace AlacakVerecekTakip.Tests
         }
 
         [Fact]
-        public void Hatirlatma_ekler_duzenler_ve_siler()
+        public void Hatirlatma_ekler_ve_duzenler()
         {
             Func<string> kayit = () => (string)Sql("SELECT TarihInt || '|' || Durum || '|' || HatirlatmaTurId || '|' || Konu || '|' || Aciklama FROM Hatirlatma");
             using (var frm = Ac(new frmHatirlatmaEkle()))
@@ -140,12 +140,6 @@ namespace AlacakVerecekTakip.Tests
                 Tikla(frm, "btnKaydet");
                 Assert.Equal("20240305|0|1|Aidat|öde", kayit());
                 Assert.Equal("Hatırlatma başarıyla güncellendi.", Mesajlar.Last());
-            }
-            using (var frm = Ac(new frmHatirlatmaEkle { _secilenHatirlatmaId = id }))
-            {
-                Yanit = DialogResult.Yes;
-                Tikla(frm, "btnSil");
-                Assert.Null(kayit());
             }
         }
     }

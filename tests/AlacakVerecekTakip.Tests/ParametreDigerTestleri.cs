@@ -148,11 +148,15 @@ namespace AlacakVerecekTakip.Tests
             Sql("INSERT INTO KasaHareket (TutarCinsId, TarihInt, Saat, KasaHareketTuru, GirisTutar, CikisTutar, Aciklama) VALUES (1, 0, '', 'G', 5, 0, '')");
             Tikla(frm, "btnVazgec");
             Tikla(frm, "btnSil");
+            // Used only by an income/expense row.
+            Sql($"DELETE FROM KasaHareket; INSERT INTO GelirGiderHareket (GelirGiderId,TutarCinsId,IslemTipi,GelirTutar,GiderTutar,TarihInt,Saat,Aciklama) VALUES (10,1,2,0,5,{Bugun},'','')");
+            Tikla(frm, "btnSil");
             Assert.Equal(1L, Sql("SELECT COUNT(*) FROM TutarCinsPrm"));
             Assert.Collection(Mesajlar,
                 m => Assert.StartsWith("Bu para birimini varsayılan yapmak için", m),
                 m => Assert.Equal("tl para cinsi zaten eklenmiş. Tekrar eklenemez..!", m),
-                m => Assert.StartsWith("Bu Tutar cinsinde olan Kasa", m));
+                m => Assert.StartsWith("Bu Tutar cinsinde olan Kasa", m),
+                m => Assert.StartsWith("Bu Tutar cinsinde olan Gelir/Gider kayıtlarınız", m));
             frm.Close();
         }
 

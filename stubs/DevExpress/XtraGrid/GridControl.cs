@@ -327,6 +327,7 @@ namespace DevExpress.XtraGrid
         {
             base.OnKeyDown(e);
             var v = View;
+            v?.RaiseKeyDown(e);
             if (e.Handled || v == null || v.Display.Count == 0) return;
             int i = v.Display.FindIndex(r => r.Kind != RowKind.GroupFooter && r.Handle == v.FocusedRowHandle), target = i;
             var current = i >= 0 ? v.Display[i] : default(DisplayRow);

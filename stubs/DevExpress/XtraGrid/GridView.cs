@@ -68,6 +68,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event CustomSummaryEventHandler CustomSummaryCalculate;
         public event FooterCellCustomDrawEventHandler CustomDrawRowFooterCell;
         public event EventHandler Click, DoubleClick;
+        public event KeyEventHandler KeyDown;
 
         public int GroupCount { get { return groupCount; } set { groupCount = value; OnDataChanged(); } }
         public string ViewCaption { get { return viewCaption; } set { viewCaption = value ?? ""; OnLayoutChanged(); } }
@@ -349,6 +350,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal void RaiseClick() { Click?.Invoke(this, EventArgs.Empty); }
         internal void RaiseDoubleClick() { DoubleClick?.Invoke(this, EventArgs.Empty); }
+        internal void RaiseKeyDown(KeyEventArgs e) { KeyDown?.Invoke(this, e); }
         #endregion
 
         #region Columns, layout, dialogs
