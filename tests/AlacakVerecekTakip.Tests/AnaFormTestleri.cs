@@ -129,15 +129,8 @@ namespace AlacakVerecekTakip.Tests
                 var gv = Al<GridView>(ana, "gvHatirlatma");
                 Assert.Equal("Su Fatura;Kira Genel", Satirlar(gv, "Konu", "HatirlatmaTurAdi"));
 
-                bool silindi = false;
                 Yanit = DialogResult.Yes;
-                ModalIsle = f =>
-                {
-                    if (!(f is frmHatirlatmaEkle)) return false;
-                    if (!silindi) f.BeginInvoke((Action)(() => Tikla(f, "btnSil")));
-                    silindi = true;
-                    return true;
-                };
+                Diyalogda(typeof(frmHatirlatmaEkle), f => Tikla(f, "btnSil"));
                 CiftTikla(gv, 0);
                 Assert.Equal("Kira Genel", Satirlar(gv, "Konu", "HatirlatmaTurAdi"));
                 Assert.Equal(0L, Sql("SELECT COUNT(*) FROM Hatirlatma WHERE Konu = 'Su'"));

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -6,6 +7,7 @@ using System.Windows.Forms;
 using AlacakVerecekContext;
 using AlacakVerecekTakip.Cari;
 using AlacakVerecekTakip.Entities.Dal;
+using AlacakVerecekTakip.Parametre;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -33,7 +35,15 @@ namespace AlacakVerecekTakip.Tests
             using (var frm = Ac(new frmCariEkle()))
             {
                 Assert.Equal("Doğum Yeri : ", Al<Control>(frm, "lblOzelAlan1").Text);
+                // A group added on the "+" screen joins the list.
+                Diyalogda(typeof(frmGrup), f =>
+                {
+                    Tikla(f, "btnYeni");
+                    Al<Control>(f, "txtGrupAdi").Text = "Komşular";
+                    Tikla(f, "btnKaydet");
+                });
                 ArtiTikla(Al<LookUpEdit>(frm, "leGrupAdi"));
+                Assert.Contains("Komşular", ((IEnumerable)Al<LookUpEdit>(frm, "leGrupAdi").Properties.DataSource).Cast<GrupPrm>().Select(g => g.GrupAdi));
                 ArtiTikla(Al<LookUpEdit>(frm, "leGuvenirlikDurum"));
                 Tikla(frm, "btnKaydet");
                 Al<LookUpEdit>(frm, "leGrupAdi").EditValue = 1;
@@ -61,15 +71,16 @@ namespace AlacakVerecekTakip.Tests
                 Tikla(frm, "btnKaydet");
             }
             Assert.Equal("5559998877", new KisiDal().Listele().Single().CepTel1);
-            Assert.Equal(new[] { "Grup Listesi", "Güvenirlik Durum Listesi", "Grup bilgisini seçiniz..!", "Güvenirlik (Borcuna sadıklık) bilgisini seçiniz..!",
+            Assert.Equal(new[] { "Grup başarıyla eklendi.", "Grup Listesi", "Güvenirlik Durum Listesi", "Grup bilgisini seçiniz..!", "Güvenirlik (Borcuna sadıklık) bilgisini seçiniz..!",
                 "Adı alanı 1-50 karakter arası girilmesi zorunludur.\n", "Kişi başarıyla eklendi.", "Kişi başarıyla güncellendi." }, Mesajlar.Select(m => m.Replace("\r", "")));
         }
 
         [Fact]
         public void CariListele_kisileri_listeler_hareketlisini_silmez_digerini_siler_ve_ekranlari_acar()
         {
-            var ali = KisiEkle("Ali");
+            // Listed by name.
             KisiEkle("Veli");
+            var ali = KisiEkle("Ali");
             Hareket(ali.KisiId, 1, 100, 20240101);
             using (var frm = Ac(new frmCariListele()))
             {

@@ -135,15 +135,13 @@ namespace AlacakVerecekTakip.Tests
                 // Zeki pays back the 20 USD from the focused row: the dialog is filled and saved, the list reloads.
                 gv.FocusedRowHandle = 1;
                 string kime = null;
-                ModalIsle = f =>
+                Diyalogda(typeof(frmCariTutarAliyorum), f =>
                 {
-                    if (!(f is frmCariTutarAliyorum) || kime != null) return false;
                     kime = Al<Control>(f, "lblTutarAldiginizKisi").Text;
                     Al<MyParaTextEdit>(f, "txtTutar").DecimalValue = 20m;
                     Al<LookUpEdit>(f, "leTutarCinsi").EditValue = 2;
-                    f.BeginInvoke((Action)(() => Tikla(f, "btnKaydet")));
-                    return true;
-                };
+                    Tikla(f, "btnKaydet");
+                });
                 Tikla(frm, "btnTutarAliyorum");
                 Assert.Equal("Zeki Ak", kime);
                 Assert.Equal("Zeki Ak TL 40", Satirlar(gv, "AdiSoyadi", "TutarCinsiAdi", "BorcAlacakTutari"));

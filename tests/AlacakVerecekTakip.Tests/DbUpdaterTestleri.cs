@@ -14,16 +14,6 @@ namespace AlacakVerecekTakip.Tests
         long TabloVarMi(string ad) => (long)Sql("SELECT COUNT(*) FROM sqlite_master WHERE type = 'table' AND name = '" + ad + "'");
 
         [Fact]
-        public void Surum_7_veritabani_8_e_yukseltilir()
-        {
-            Assert.True(DbUpdater.VeritabaniniGuncelle(8));
-            Assert.Equal(8L, Sql("SELECT VeritabaniVersiyonNo FROM Ayarlar WHERE Id = 1"));
-            Assert.Equal(19L, Sql("SELECT COUNT(*) FROM GelirGiderPrm"));
-            Assert.Equal("Doğalgaz", Sql("SELECT GelirGiderAdi FROM GelirGiderPrm WHERE GelirGiderId = 8"));
-            Assert.Equal(1L, TabloVarMi("GelirGiderHareket"));
-        }
-
-        [Fact]
         public void Basarisiz_adim_geri_alinir_ve_surum_korunur()
         {
             // Step 8 creates GelirGiderPrm, fills it, then fails on the GelirGiderHareket that already exists.

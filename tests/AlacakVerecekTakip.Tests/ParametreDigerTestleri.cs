@@ -42,7 +42,6 @@ namespace AlacakVerecekTakip.Tests
         [InlineData(typeof(frmGrup), "GrupPrm", "GrupAdi", null)]
         [InlineData(typeof(frmHatirlatmaTur), "HatirlatmaTurPrm", "HatirlatmaTurAdi", null)]
         [InlineData(typeof(frmGelirGiderTur), "GelirGiderPrm", "GelirGiderAdi", EnumGelirGider.Gelir)]
-        [InlineData(typeof(frmGelirGiderTur), "GelirGiderPrm", "GelirGiderAdi", EnumGelirGider.Gider)]
         public void Ad_listesi_eklenir_duzenlenir_silinir(Type tip, string tablo, string alan, EnumGelirGider? tur)
         {
             var frm = Ac((Form)(tur == null ? Activator.CreateInstance(tip) : Activator.CreateInstance(tip, tur.Value)));

@@ -62,6 +62,23 @@ namespace AlacakVerecekTakip.Tests
             }
         }
 
+        /// <summary>
+        /// The next dialog of the given type that the program opens is kept open and handed to
+        /// <paramref name="islem"/>, which fills it and presses its buttons (message boxes it raises
+        /// are still answered); if it is still open afterwards, it is closed as any other.
+        /// </summary>
+        public void Diyalogda(Type tip, Action<Form> islem)
+        {
+            bool basladi = false, bitti = false;
+            ModalIsle = f =>
+            {
+                if (f.GetType() != tip || bitti) return false;
+                if (!basladi) f.BeginInvoke((Action)(() => { islem(f); bitti = true; }));
+                basladi = true;
+                return true;
+            };
+        }
+
         /// <summary>Runs SQL on the test database outside the program; returns the first value.</summary>
         public object Sql(string komut)
         {
