@@ -4,9 +4,9 @@ using System;
 
 namespace Devart.Data.Linq.Mapping
 {
-    public enum AutoSync { Default, Always, Never, OnInsert, OnUpdate }
+    public enum AutoSync { Always, OnInsert }
 
-    public enum UpdateCheck { Always, Never, WhenChanged }
+    public enum UpdateCheck { Never }
 
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class TableAttribute : Attribute
@@ -30,8 +30,7 @@ namespace Devart.Data.Linq.Mapping
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class ProviderAttribute : Attribute
     {
-        public ProviderAttribute(Type type) { Type = type; }
-        public Type Type { get; }
+        public ProviderAttribute(Type type) { }
     }
 
     [AttributeUsage(AttributeTargets.Class)]

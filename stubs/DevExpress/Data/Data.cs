@@ -14,7 +14,6 @@ namespace DevExpress.Data
     public class CustomSummaryEventArgs : EventArgs
     {
         public CustomSummaryProcess SummaryProcess { get; set; }
-        public object Item { get; set; }
         public bool IsGroupSummary { get; set; }
         public int RowHandle { get; set; }
         public int GroupRowHandle { get; set; }

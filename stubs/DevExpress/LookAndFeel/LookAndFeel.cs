@@ -1,11 +1,10 @@
-// Stand-in for DevExpress LookAndFeel, Skins and UserSkins: skin names are accepted and kept, nothing is drawn.
+// Stand-in for DevExpress LookAndFeel, Skins and UserSkins: skin names are accepted, nothing is drawn.
 namespace DevExpress.LookAndFeel
 {
     public class UserLookAndFeel
     {
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
-        public string SkinName { get; set; } = "DevExpress Style";
-        public void SetSkinStyle(string skinName) { SkinName = skinName; }
+        public void SetSkinStyle(string skinName) { }
     }
 }
 

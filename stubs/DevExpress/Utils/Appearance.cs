@@ -7,7 +7,6 @@ using System.Windows.Forms;
 namespace DevExpress.Utils
 {
     public enum HorzAlignment { Default, Near, Center, Far }
-    public enum VertAlignment { Default, Top, Center, Bottom }
     public enum FormatType { None, Numeric, DateTime }
 
     public class AppearanceOptions
@@ -24,7 +23,6 @@ namespace DevExpress.Utils
         internal Action Changed;
         HorzAlignment hAlignment;
         public HorzAlignment HAlignment { get { return hAlignment; } set { hAlignment = value; Changed?.Invoke(); } }
-        public VertAlignment VAlignment { get; set; }
 
         public StringFormat GetStringFormat()
         {
@@ -79,7 +77,6 @@ namespace DevExpress.Utils
 
     public class KeyShortcut
     {
-        public KeyShortcut(Keys key) { Key = key; }
-        public Keys Key { get; }
+        public KeyShortcut(Keys key) { }
     }
 }

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarDockStyle { None, Left, Top, Right, Bottom }
+    public enum BarDockStyle { None, Top }
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 

@@ -8,15 +8,15 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageLocation { Default, MiddleCenter }
-    public enum LabelAutoSizeMode { Default, None }
+    public enum ImageLocation { MiddleCenter }
+    public enum LabelAutoSizeMode { None }
 }
 
 namespace DevExpress.XtraEditors.Controls
 {
     public enum BorderStyles { Default, NoBorder, Simple, Flat, Office2003 }
     public enum ButtonPredefines { Ellipsis, Combo, Glyph }
-    public enum FilterButtonShowMode { Default, SmartTag, Button }
+    public enum FilterButtonShowMode { SmartTag, Button }
 
     /// <summary>A button at the right of a ButtonEdit, LookUpEdit or DateEdit.</summary>
     public class EditorButton
@@ -42,7 +42,6 @@ namespace DevExpress.XtraEditors.Controls
     public class EditorButtonCollection : List<EditorButton>
     {
         internal Action Changed;
-        public new void Add(EditorButton button) { base.Add(button); Changed?.Invoke(); }
         public void AddRange(EditorButton[] buttons) { base.AddRange(buttons); Changed?.Invoke(); }
     }
 
@@ -85,8 +84,8 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, Simple, RegEx, DateTime }
-    public enum AutoCompleteType { Default, None, Strong }
+    public enum MaskType { Simple, RegEx, DateTime }
+    public enum AutoCompleteType { None, Strong }
 
     /// <summary>Mask settings: kept, not enforced (the program's callers read and write plain text).</summary>
     public class MaskProperties

@@ -281,7 +281,6 @@ namespace DevExpress.XtraGrid
             {
                 if (v.IsRowSelected(row.Handle)) v.UnselectRow(row.Handle); else v.SelectRow(row.Handle);
             }
-            v.RaiseClick();
         }
 
         protected override void OnMouseMove(MouseEventArgs e)

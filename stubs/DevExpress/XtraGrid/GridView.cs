@@ -67,7 +67,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event CustomSummaryEventHandler CustomSummaryCalculate;
         public event FooterCellCustomDrawEventHandler CustomDrawRowFooterCell;
-        public event EventHandler Click, DoubleClick;
+        public event EventHandler DoubleClick;
         public event KeyEventHandler KeyDown;
 
         public int GroupCount { get { return groupCount; } set { groupCount = value; OnDataChanged(); } }
@@ -201,7 +201,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     total = handles.Select(h => GetValue(dataRows[h], item.FieldName)).Where(v => v != null).Sum(v => Convert.ToDecimal(v));
                 else if (item.SummaryType == SummaryItemType.Custom)
                 {
-                    var e = new CustomSummaryEventArgs { Item = item, IsGroupSummary = true, GroupRowHandle = g.Handle, RowHandle = g.Handle, SummaryProcess = CustomSummaryProcess.Start };
+                    var e = new CustomSummaryEventArgs { IsGroupSummary = true, GroupRowHandle = g.Handle, RowHandle = g.Handle, SummaryProcess = CustomSummaryProcess.Start };
                     CustomSummaryCalculate?.Invoke(this, e);
                     e.SummaryProcess = CustomSummaryProcess.Calculate;
                     foreach (int h in handles)
@@ -330,7 +330,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             int prev = focusedRowHandle;
             focusedRowHandle = handle;
             GridControl?.OnFocusChanged();
-            if (prev != handle) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, handle));
+            if (prev != handle) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs());
         }
 
         internal bool IsRowSelected(int rowHandle) { var r = GetRow(rowHandle); return r != null && selected.Contains(r); }
@@ -348,23 +348,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void ClearSelection() { selected.Clear(); GridControl?.OnFocusChanged(); }
         internal void SelectAll(bool select) { if (select) selected.UnionWith(dataRows); else selected.Clear(); GridControl?.OnFocusChanged(); }
 
-        internal void RaiseClick() { Click?.Invoke(this, EventArgs.Empty); }
         internal void RaiseDoubleClick() { DoubleClick?.Invoke(this, EventArgs.Empty); }
         internal void RaiseKeyDown(KeyEventArgs e) { KeyDown?.Invoke(this, e); }
         #endregion
 
         #region Columns, layout, dialogs
-        public void BestFitColumns()
-        {
-            var font = AppearanceObject.DefaultFont;
-            foreach (var c in Columns.Where(c => c.Visible))
-            {
-                int w = TextRenderer.MeasureText(c.GetCaption(), font).Width + 20;
-                foreach (var r in dataRows) w = Math.Max(w, TextRenderer.MeasureText(GetDisplayText(r, c), font).Width + 12);
-                c.Width = w;
-            }
-        }
-
         public Form CustomizationForm { get; internal set; }
         public void ShowCustomization() { if (CustomizationForm == null) GridDialogs.ShowCustomization(this); }
         public void DestroyCustomization() { CustomizationForm?.Close(); CustomizationForm = null; }

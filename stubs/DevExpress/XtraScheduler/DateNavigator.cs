@@ -82,7 +82,6 @@ namespace DevExpress.XtraScheduler
                 var bounds = CellBounds(i);
                 var style = new AppearanceObject { Font = Font, ForeColor = date.Month == month.Month ? ForeColor : SystemColors.GrayText };
                 style.TextOptions.HAlignment = HorzAlignment.Center;
-                style.TextOptions.VAlignment = VertAlignment.Center;
                 bool selected = date == dateTime.Date;
                 if (selected) g.FillRectangle(Brushes.LightSteelBlue, bounds);
                 var args = new CustomDrawDayNumberCellEventArgs(g, bounds, date, style);

@@ -17,8 +17,6 @@ namespace DevExpress.XtraTreeList
 
     public class FocusedNodeChangedEventArgs : EventArgs
     {
-        public FocusedNodeChangedEventArgs(TreeListNode node) { Node = node; }
-        public TreeListNode Node { get; }
     }
 
     public class TreeListAppearanceCollection
@@ -97,7 +95,7 @@ namespace DevExpress.XtraTreeList
                 if (value == focusedNode) return;
                 focusedNode = value;
                 SelectShown();
-                FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(value));
+                FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs());
             }
         }
 
