@@ -23,9 +23,13 @@ class Araclar
     public static void PopupFormAc<T>() where T : XtraForm, new()
     {
         YukleniyorFormuAc();
-        var frm = new T();
-        // ShowDialog blocks, so the loading indicator stays up until the dialog is closed.
-        frm.ShowDialog();
+        using (var frm = new T())
+        {
+            // ShowDialog blocks until the dialog is closed, so the loading indicator closes as soon
+            // as the dialog is on screen.
+            frm.Shown += (s, e) => YukleniyorFormuKapat();
+            frm.ShowDialog();
+        }
         YukleniyorFormuKapat();
     }
 

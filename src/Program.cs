@@ -43,6 +43,8 @@ namespace AlacakVerecekTakip
             {
                 Mesajlar.Uyari("Uygulamadan Aynı Anda Bir Tane Açabilirsiniz !");
             }
+            // Keeps the mutex reachable, so not finalized and released, until the program ends.
+            GC.KeepAlive(mut);
 
         }
 

@@ -4,6 +4,7 @@ class SayiYaziCevir
 {
     public static string NumberToTextForMoney(double tmpNumber)
     {
+        if (tmpNumber < 0) return "eksi " + NumberToTextForMoney(-tmpNumber);
         string virgulunSagindakiRakamlar = string.Empty;
         string virgulunSolundakiRakamlar = string.Empty;
         string p = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
@@ -19,12 +20,13 @@ class SayiYaziCevir
         }
 
         if (virgulunSagindakiRakamlar != "")
-            return NumberToText(Int64.Parse(virgulunSolundakiRakamlar)) + " ,  " + NumberToText(Int64.Parse((virgulunSagindakiRakamlar.Length == 1 ? virgulunSagindakiRakamlar + "0" : virgulunSagindakiRakamlar)));
+            return NumberToText(Int64.Parse(virgulunSolundakiRakamlar)) + " ,  " + NumberToText(Int64.Parse((virgulunSagindakiRakamlar.Length == 1 ? virgulunSagindakiRakamlar + "0" : virgulunSagindakiRakamlar.Substring(0, 2))));
         else
             return NumberToText(Int64.Parse(virgulunSolundakiRakamlar)) + " ";
     }
     public static string NumberToText(Int64 tmpNumber)
     {
+        if (tmpNumber == 0) return "sıfır ";
         int ilkBasamak;
         int sonBasamak;
         int grupAdetleri = 0;
@@ -33,7 +35,7 @@ class SayiYaziCevir
         string tmp;
         string sayilarinKarsilikleri;
         string[,] yaziTablosu = new string[4, 10];
-        string[] grupIsmi = new string[5];
+        string[] grupIsmi = new string[7];
 
         yaziTablosu[3, 1] = "bir";
         yaziTablosu[3, 2] = "iki";
@@ -70,8 +72,10 @@ class SayiYaziCevir
         grupIsmi[2] = "milyon";
         grupIsmi[3] = "milyar";
         grupIsmi[4] = "tirilyon";
+        grupIsmi[5] = "katrilyon";
+        grupIsmi[6] = "kentilyon";
 
-        sayilarinKarsilikleri = tmpNumber.ToString();
+        sayilarinKarsilikleri = tmpNumber.ToString().TrimStart('-');
         ilkBasamak = sayilarinKarsilikleri.Length;
         sonBasamak = ilkBasamak % 3;
 
@@ -90,6 +94,10 @@ class SayiYaziCevir
         else if (ilkBasamak >= 10 && ilkBasamak <= 12) grupAdetleri = 3;
 
         else if (ilkBasamak >= 13 && ilkBasamak <= 15) grupAdetleri = 4;
+
+        else if (ilkBasamak >= 16 && ilkBasamak <= 18) grupAdetleri = 5;
+
+        else if (ilkBasamak >= 19 && ilkBasamak <= 21) grupAdetleri = 6;
 
         Int32 k = 0;
 
@@ -116,6 +124,7 @@ class SayiYaziCevir
         }
 
         if (result.StartsWith("birbin")) result = result.Substring(3);
-        return result;
+        result = result.Replace(" birbin", " bin");
+        return tmpNumber < 0 ? "eksi " + result : result;
     }
 }

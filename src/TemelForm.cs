@@ -79,7 +79,7 @@ namespace AlacakVerecekTakip
             sfd.FilterIndex = 0;
             sfd.Title = formatTuru + " olarak Aktar";
             sfd.InitialDirectory = DesktopPath;
-            sfd.FileName = "Rapor_" + DateTime.Now.ToString("dd/MM/yyyy");
+            sfd.FileName = "Rapor_" + DateTime.Now.ToString("dd.MM.yyyy");
             if (sfd.ShowDialog() == DialogResult.OK)
             {
                 foreach (string str in gizlenecekKolonlarFieldName)
@@ -112,9 +112,11 @@ namespace AlacakVerecekTakip
             printingsystem1.PageSettings.BottomMargin = 25;
             printingsystem1.Document.AutoFitToPagesWidth = 1;
 
-            printingsystem1.ExportOptions.PrintPreview.DefaultFileName = "Rapor_" + DateTime.Now.ToString("dd/MM/yyyy");
+            printingsystem1.ExportOptions.PrintPreview.DefaultFileName = "Rapor_" + DateTime.Now.ToString("dd.MM.yyyy");
             printingsystem1.ExportOptions.PrintPreview.DefaultDirectory = System.Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             printingsystem1.PreviewFormEx.ShowDialog(this.LookAndFeel);
+            pcl.Dispose();
+            printingsystem1.Dispose();
             foreach (string str in gizlenecekKolonlarFieldName)
             {
                 gv.Columns[str].Visible = true;

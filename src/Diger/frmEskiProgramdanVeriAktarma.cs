@@ -46,24 +46,26 @@ namespace AlacakVerecekTakip.Diger
                 DataTable dtKisiler = new DataTable(), dtVeriler = new DataTable(), dtHatirlatmalar = new DataTable();
                 DataTable dtGruplar = new DataTable(), dtTutarCinsleri = new DataTable();
 
-                OleDbConnection baglanti = new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0;Data Source= " + txtEskiDbYolu.Text + ";Jet OLEDB:Database Password='OLD_DB_PASSWORD'");
-                baglanti.Open();
-                string kisilerSqlSorgusu = "SELECT * FROM kisiler";
-                string gruplarSqlSorgusu = "SELECT * FROM gruplar";
-                string verilerSqlSorgusu = "SELECT * FROM veriler";
-                string hatirlatmalarSqlSorgusu = "SELECT * FROM hatirlatmalar";
-                string tutarCinsleriSqlSorgusu = "SELECT * FROM tutarcinsleri";
+                using (OleDbConnection baglanti = new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0;Data Source= " + txtEskiDbYolu.Text + ";Jet OLEDB:Database Password='OLD_DB_PASSWORD'"))
+                {
+                    baglanti.Open();
+                    string kisilerSqlSorgusu = "SELECT * FROM kisiler";
+                    string gruplarSqlSorgusu = "SELECT * FROM gruplar";
+                    string verilerSqlSorgusu = "SELECT * FROM veriler";
+                    string hatirlatmalarSqlSorgusu = "SELECT * FROM hatirlatmalar";
+                    string tutarCinsleriSqlSorgusu = "SELECT * FROM tutarcinsleri";
 
-                new OleDbDataAdapter(kisilerSqlSorgusu, baglanti).Fill(dtKisiler);
-                new OleDbDataAdapter(gruplarSqlSorgusu, baglanti).Fill(dtGruplar);
-                new OleDbDataAdapter(verilerSqlSorgusu, baglanti).Fill(dtVeriler);
-                new OleDbDataAdapter(hatirlatmalarSqlSorgusu, baglanti).Fill(dtHatirlatmalar);
-                new OleDbDataAdapter(tutarCinsleriSqlSorgusu, baglanti).Fill(dtTutarCinsleri);
+                    new OleDbDataAdapter(kisilerSqlSorgusu, baglanti).Fill(dtKisiler);
+                    new OleDbDataAdapter(gruplarSqlSorgusu, baglanti).Fill(dtGruplar);
+                    new OleDbDataAdapter(verilerSqlSorgusu, baglanti).Fill(dtVeriler);
+                    new OleDbDataAdapter(hatirlatmalarSqlSorgusu, baglanti).Fill(dtHatirlatmalar);
+                    new OleDbDataAdapter(tutarCinsleriSqlSorgusu, baglanti).Fill(dtTutarCinsleri);
 
-                // All tables are read into memory here, so the source file is closed before any
-                // write starts.
-                baglanti.Close();
-                baglanti.Dispose();
+                    // All tables are read into memory here, so the source file is closed before any
+                    // write starts.
+                    baglanti.Close();
+                    baglanti.Dispose();
+                }
 
                 DataTableSetPrimaryKey(dtGruplar, "id");
                 DataTableSetPrimaryKey(dtTutarCinsleri, "id");

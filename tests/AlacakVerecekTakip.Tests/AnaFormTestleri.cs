@@ -65,6 +65,8 @@ namespace AlacakVerecekTakip.Tests
                 var ogeler = Al<BarManager>(ana, "barManagerMenu").Items.OfType<BarButtonItem>().ToList();
                 Assert.Equal(MdiEkranlar.Keys.Concat(Diyaloglar.Keys).OrderBy(x => x), ogeler.Select(x => x.Name).OrderBy(x => x));
 
+                // A dialog is on screen without the loading form over it.
+                ModalIsle = f => { if (Application.OpenForms.OfType<frmWait>().Any()) hatalar.Add(f.Text + ": yükleniyor formu açık"); return false; };
                 foreach (var oge in ogeler)
                 {
                     Mesajlar.Clear();

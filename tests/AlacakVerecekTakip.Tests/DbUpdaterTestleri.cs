@@ -22,5 +22,17 @@ namespace AlacakVerecekTakip.Tests
             Assert.Equal(7L, Sql("SELECT VeritabaniVersiyonNo FROM Ayarlar WHERE Id = 1"));
             Assert.Equal(0L, TabloVarMi("GelirGiderPrm"));
         }
+
+        [Fact]
+        public void Surum_2_para_cinsi_0_ve_hareketleri_ayni_yeni_ide_tasinir_sonraki_adim_basarisizsa_false_doner()
+        {
+            // Step 3 moves currency 0 and its movements to a new id; step 4 then fails on the SiraNo column that already exists.
+            Sql("UPDATE Ayarlar SET VeritabaniVersiyonNo = 2 WHERE Id = 1; INSERT INTO TutarCinsPrm (TutarCinsId,TutarCinsAdi,VarsayilanMi,SiraNo) VALUES (0,'USD',0,2)");
+            Hareket(KisiEkle("Ali").KisiId, 1, 5, Bugun, 0);
+            Assert.False(DbUpdater.VeritabaniniGuncelle(8));
+            Assert.Equal(3L, Sql("SELECT VeritabaniVersiyonNo FROM Ayarlar WHERE Id = 1"));
+            Assert.Equal(2L, Sql("SELECT TutarCinsId FROM TutarCinsPrm WHERE TutarCinsAdi = 'USD'"));
+            Assert.Equal(2L, Sql("SELECT TutarCinsId FROM TutarHareket"));
+        }
     }
 }

@@ -67,6 +67,10 @@ namespace AlacakVerecekTakip.Tests
             Assert.Equal("ikimilyon ", SayiYaziCevir.NumberToText(2000000));
             Assert.Equal("oniki  ,  elli ", SayiYaziCevir.NumberToTextForMoney(12.5));
             Assert.Equal("yedi  ", SayiYaziCevir.NumberToTextForMoney(7));
+            // Kuruş are the first two digits after the comma; a minus sign is read as "eksi".
+            Assert.Equal("oniki  ,  otuzdört ", SayiYaziCevir.NumberToTextForMoney(12.345));
+            Assert.Equal("eksi beş ", SayiYaziCevir.NumberToText(-5));
+            Assert.Equal("eksi oniki  ,  elli ", SayiYaziCevir.NumberToTextForMoney(-12.5));
         }
     }
 }

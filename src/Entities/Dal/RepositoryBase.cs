@@ -157,13 +157,15 @@ namespace AlacakVerecekTakip.Entities.Dal
             }
         }
         /// <summary>
-        /// If no row matches, null is passed to DeleteOnSubmit. More than one match throws.
+        /// If no row matches, nothing is deleted. More than one match throws.
         /// </summary>
         public void SilById(Expression<Func<TEntity, bool>> where)
         {
             using (TContext context = new TContext())
             {
-                context.GetTable<TEntity>().DeleteOnSubmit(context.GetTable<TEntity>().Where(where).SingleOrDefault());
+                TEntity entity = context.GetTable<TEntity>().Where(where).SingleOrDefault();
+                if (entity == null) return;
+                context.GetTable<TEntity>().DeleteOnSubmit(entity);
                 context.SubmitChanges();
             }
         }

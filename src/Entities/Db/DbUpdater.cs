@@ -66,14 +66,15 @@ namespace AlacakVerecekTakip.Entities.Db
             if (dbDaKayitliVersiyonNo < guncellenecekVersiyon)
             {
                 // Each case applies exactly one step, which raises the stored version by one, then
-                // recurses so the next case is chosen from the new value. Example: stored 5,
-                // target 8 runs steps 6, 7 and 8 in three nested calls.
+                // recurses so the next case is chosen from the new value, and returns the nested
+                // call's result. Example: stored 5, target 8 runs steps 6, 7 and 8 in three nested
+                // calls.
                 switch (dbDaKayitliVersiyonNo)
                 {
                     case 1:
                         //TutarCinsPrm tablosuna VarsayilanMi alani eklendi
                         if (_2_Guncelle())
-                            VeritabaniniGuncelle(guncellenecekVersiyon);
+                            return VeritabaniniGuncelle(guncellenecekVersiyon);
                         else
                             return false;
 
@@ -81,7 +82,7 @@ namespace AlacakVerecekTakip.Entities.Db
                     case 2:
                         //TutarCinsPrm tablosunda TutarCinsId alani 0 olan kayit varsa guncelle
                         if (_3_Guncelle())
-                            VeritabaniniGuncelle(guncellenecekVersiyon);
+                            return VeritabaniniGuncelle(guncellenecekVersiyon);
                         else
                             return false;
 
@@ -90,7 +91,7 @@ namespace AlacakVerecekTakip.Entities.Db
                         //TutarCinsPrm tablosuna SiraNo alani eklendi
                         //Sira alani TutarCinsId alanindaki degerle guncellendi
                         if (_4_Guncelle())
-                            VeritabaniniGuncelle(guncellenecekVersiyon);
+                            return VeritabaniniGuncelle(guncellenecekVersiyon);
                         else
                             return false;
 
@@ -100,7 +101,7 @@ namespace AlacakVerecekTakip.Entities.Db
                         //tutar parametrelerinin icinde hem normal hemde urun cinslerinin parametreleri gelecek
                         //TutarHareket ve KasaHareket tablolarina Saat alanlari eklendi
                         if (_5_Guncelle())
-                            VeritabaniniGuncelle(guncellenecekVersiyon);
+                            return VeritabaniniGuncelle(guncellenecekVersiyon);
                         else
                             return false;
 
@@ -109,7 +110,7 @@ namespace AlacakVerecekTakip.Entities.Db
                         //Urun alani tamamen takip edilmiyordu, urun yonetimi eklenince gereksiz olmus
                         //Tablolar gereksiz hale gelen tablolar silindi
                         if (_6_Guncelle())
-                            VeritabaniniGuncelle(guncellenecekVersiyon);
+                            return VeritabaniniGuncelle(guncellenecekVersiyon);
                         else
                             return false;
 
@@ -117,7 +118,7 @@ namespace AlacakVerecekTakip.Entities.Db
                     case 6:
                         //Performans icin Date alanlari Integer olarak degistirildi
                         if (_7_Guncelle())
-                            VeritabaniniGuncelle(guncellenecekVersiyon);
+                            return VeritabaniniGuncelle(guncellenecekVersiyon);
                         else
                             return false;
 
@@ -125,7 +126,7 @@ namespace AlacakVerecekTakip.Entities.Db
                     case 7:
                         //Gelir gider islemleri yapacagiz
                         if (_8_Guncelle())
-                            VeritabaniniGuncelle(guncellenecekVersiyon);
+                            return VeritabaniniGuncelle(guncellenecekVersiyon);
                         else
                             return false;
 
@@ -136,8 +137,6 @@ namespace AlacakVerecekTakip.Entities.Db
                         break;
                 }
             }
-            // The recursive call's result is ignored, so true is returned here even when a deeper
-            // step returned false.
             return true;
         }
         static bool _2_Guncelle()
@@ -151,12 +150,12 @@ namespace AlacakVerecekTakip.Entities.Db
         static bool _3_Guncelle()
         {
             _komutlar.Clear();
+            // The movements move first, while max is still unchanged, so they get the id that the
+            // row renamed below gets.
+            _komutlar.Add("UPDATE TutarHareket SET TutarCinsId=(SELECT MAX(TutarCinsId) FROM TutarCinsPrm)+1 WHERE TutarCinsId=0");
             // Rows with id 0 get max id plus one. The subquery is evaluated once for this
             // statement, so several such rows would all get the same new id.
             _komutlar.Add("UPDATE TutarCinsPrm SET TutarCinsId=(SELECT MAX(TutarCinsId) FROM TutarCinsPrm)+1 WHERE TutarCinsId=0");
-            // Runs after the rename above, so max already includes the new id; the moved movements
-            // receive max plus one again and can point to an id one higher than the renamed row.
-            _komutlar.Add("UPDATE TutarHareket SET TutarCinsId=(SELECT MAX(TutarCinsId) FROM TutarCinsPrm)+1 WHERE TutarCinsId=0");
             _komutlar.Add("UPDATE Ayarlar SET VeritabaniVersiyonNo=3 WHERE Id=1");
             return TransactionalKaydet();
         }

@@ -35,7 +35,7 @@ namespace DevExpress.XtraPrinting
 
     public class ExportOptions { public PrintPreviewExportOptions PrintPreview { get; } = new PrintPreviewExportOptions(); }
 
-    public class PrintableComponentLink
+    public class PrintableComponentLink : System.ComponentModel.Component
     {
         public object Component { get; set; }
 
@@ -74,7 +74,7 @@ namespace DevExpress.XtraPrinting
         }
     }
 
-    public class PrintingSystem
+    public class PrintingSystem : System.ComponentModel.Component
     {
         public PrintingSystem() { PreviewFormEx = new PreviewFormEx(this); }
 
