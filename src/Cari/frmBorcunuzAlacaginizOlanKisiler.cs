@@ -74,12 +74,14 @@ namespace AlacakVerecekTakip.Cari
             {
                 Kisi row = _kisiDal.RowGetirById(x => x.KisiId == _secilenId);
 
-                frmCariTutarAliyorum frm = new frmCariTutarAliyorum(row);
-                // The list reloads only when the dialog returns OK, so a cancelled entry leaves
-                // the grid and its focus unchanged.
-                if(frm.ShowDialog()==DialogResult.OK)
+                using (frmCariTutarAliyorum frm = new frmCariTutarAliyorum(row))
                 {
-                    Listele();
+                    // The list reloads only when the dialog returns OK, so a cancelled entry leaves
+                    // the grid and its focus unchanged.
+                    if(frm.ShowDialog()==DialogResult.OK)
+                    {
+                        Listele();
+                    }
                 }
             }
             else
@@ -97,10 +99,12 @@ namespace AlacakVerecekTakip.Cari
             {
                 Kisi row = _kisiDal.RowGetirById(x => x.KisiId == _secilenId);
 
-                frmCariTutarVeriyorum frm = new frmCariTutarVeriyorum(row);
-                if (frm.ShowDialog() == DialogResult.OK)
+                using (frmCariTutarVeriyorum frm = new frmCariTutarVeriyorum(row))
                 {
-                    Listele();
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+                        Listele();
+                    }
                 }
             }
             else

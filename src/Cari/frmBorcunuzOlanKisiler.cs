@@ -78,12 +78,14 @@ namespace AlacakVerecekTakip.Cari
             {
                 var kayit = _kisiDal.RowGetirById(x => x.KisiId == _secilenId);
 
-                frmCariTutarAliyorum frm = new frmCariTutarAliyorum(kayit);
-                if (frm.ShowDialog() == DialogResult.OK)
+                using (frmCariTutarAliyorum frm = new frmCariTutarAliyorum(kayit))
                 {
-                    // The list reloads only when the dialog returns OK, so a cancelled entry
-                    // causes no refresh.
-                    Listele();
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+                        // The list reloads only when the dialog returns OK, so a cancelled entry
+                        // causes no refresh.
+                        Listele();
+                    }
                 }
             }
             else
@@ -99,11 +101,13 @@ namespace AlacakVerecekTakip.Cari
             {
                 var kayit = _kisiDal.RowGetirById(x => x.KisiId == _secilenId);
 
-                frmCariTutarVeriyorum frm = new frmCariTutarVeriyorum(kayit);
-                if (frm.ShowDialog() == DialogResult.OK)
+                using (frmCariTutarVeriyorum frm = new frmCariTutarVeriyorum(kayit))
                 {
-                    // The list reloads only on OK, as above.
-                    Listele();
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+                        // The list reloads only on OK, as above.
+                        Listele();
+                    }
                 }
             }
             else

@@ -183,13 +183,15 @@ namespace AlacakVerecekTakip.Cari
         {
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
             {
-                Parametre.frmGrup frm = new Parametre.frmGrup();
-                frm.ShowDialog();
-                // The list is refilled only when the editor reports a change, so the current
-                // selection is left alone otherwise.
-                if (frm.degisiklikYapidiMi)
+                using (Parametre.frmGrup frm = new Parametre.frmGrup())
                 {
-                    GrupDoldur();
+                    frm.ShowDialog();
+                    // The list is refilled only when the editor reports a change, so the current
+                    // selection is left alone otherwise.
+                    if (frm.degisiklikYapidiMi)
+                    {
+                        GrupDoldur();
+                    }
                 }
             }
         }
@@ -202,11 +204,13 @@ namespace AlacakVerecekTakip.Cari
         {
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
             {
-                Parametre.frmGuvenirlikDurum frm = new Parametre.frmGuvenirlikDurum();
-                frm.ShowDialog();
-                if (frm.degisiklikYapidiMi)
+                using (Parametre.frmGuvenirlikDurum frm = new Parametre.frmGuvenirlikDurum())
                 {
-                    GuvenirlikDurumDoldur();
+                    frm.ShowDialog();
+                    if (frm.degisiklikYapidiMi)
+                    {
+                        GuvenirlikDurumDoldur();
+                    }
                 }
             }
         }

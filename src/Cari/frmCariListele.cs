@@ -104,10 +104,12 @@ namespace AlacakVerecekTakip.Cari
 
         private void btnEkle_Click(object sender, EventArgs e)
         {
-            frmCariEkle frm = new frmCariEkle();
-            if (frm.ShowDialog() == DialogResult.OK)
+            using (frmCariEkle frm = new frmCariEkle())
             {
-                Listele();
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    Listele();
+                }
             }
         }
 
@@ -119,13 +121,15 @@ namespace AlacakVerecekTakip.Cari
             // button does nothing.
             if (_secilenId > 0)
             {
-                frmCariEkle frm = new frmCariEkle
+                using (frmCariEkle frm = new frmCariEkle
                 {
                     _secilenKisiId = _secilenId
-                };
-                if (frm.ShowDialog() == DialogResult.OK)
+                })
                 {
-                    Listele();
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+                        Listele();
+                    }
                 }
             }
         }
@@ -187,15 +191,15 @@ namespace AlacakVerecekTakip.Cari
 
             if (_secilenId > 0)
             {
-                // The loading form stays open until the modal balance dialog closes, because
-                // ShowDialog blocks until then.
+                // The loading form closes once the balance dialog has loaded its rows, before it
+                // shows, since ShowDialog blocks until the dialog is closed.
                 Araclar.YukleniyorFormuAc();
-                frmCariBorcAlacakDurum frm =
-                    new frmCariBorcAlacakDurum(_kisiDal.RowGetirById(x => x.KisiId == _secilenId));
-
-                frm.ShowDialog();
-
-                Araclar.YukleniyorFormuKapat();
+                using (frmCariBorcAlacakDurum frm =
+                    new frmCariBorcAlacakDurum(_kisiDal.RowGetirById(x => x.KisiId == _secilenId)))
+                {
+                    frm.Load += (s, a) => Araclar.YukleniyorFormuKapat();
+                    frm.ShowDialog();
+                }
             }
         }
         #endregion

@@ -189,14 +189,16 @@ namespace AlacakVerecekTakip.Cari
         {
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
             {
-                var frm = new frmTutarCins();
-                frm.ShowDialog();
-                // Both the lookup and the radial menu are rebuilt only when the types dialog
-                // reports a change, keeping the two lists in step.
-                if (frm.degisiklikYapildiMi)
+                using (var frm = new frmTutarCins())
                 {
-                    TutarCinsDoldur();
-                    RadialMenuDoldur();
+                    frm.ShowDialog();
+                    // Both the lookup and the radial menu are rebuilt only when the types dialog
+                    // reports a change, keeping the two lists in step.
+                    if (frm.degisiklikYapildiMi)
+                    {
+                        TutarCinsDoldur();
+                        RadialMenuDoldur();
+                    }
                 }
             }
         }

@@ -161,22 +161,26 @@ namespace AlacakVerecekTakip.Cari
 
         private void btnTutarAliyorum_Click(object sender, EventArgs e)
         {
-            frmCariTutarAliyorum frm = new frmCariTutarAliyorum(_kisi);
-            if (frm.ShowDialog() == DialogResult.OK)
+            using (frmCariTutarAliyorum frm = new frmCariTutarAliyorum(_kisi))
             {
-                // Calling the handler with null arguments reloads the list in whichever view the
-                // radio group currently shows. If SelectedIndex is neither 0 nor 1, nothing is
-                // reloaded.
-                rgListelemeSecenegi_SelectedIndexChanged(null, null);
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    // Calling the handler with null arguments reloads the list in whichever view the
+                    // radio group currently shows. If SelectedIndex is neither 0 nor 1, nothing is
+                    // reloaded.
+                    rgListelemeSecenegi_SelectedIndexChanged(null, null);
+                }
             }
         }
 
         private void btnTutarVeriyorum_Click(object sender, EventArgs e)
         {
-            frmCariTutarVeriyorum frm = new frmCariTutarVeriyorum(_kisi);
-            if (frm.ShowDialog() == DialogResult.OK)
+            using (frmCariTutarVeriyorum frm = new frmCariTutarVeriyorum(_kisi))
             {
-                rgListelemeSecenegi_SelectedIndexChanged(null, null);
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    rgListelemeSecenegi_SelectedIndexChanged(null, null);
+                }
             }
         }
 
@@ -230,18 +234,22 @@ namespace AlacakVerecekTakip.Cari
                 // record opens in frmCariTutarAliyorum. Records of any other type open no form.
                 if (tutarHareket.BorcAlacakTuru == EnumBorcAlacakTuru.Kisi_Tutar_Aldı.GetHashCode())
                 {
-                    frmCariTutarVeriyorum frm = new frmCariTutarVeriyorum(_kisi) { _secilenTutarHareketId = _secilenId };
-                    if (frm.ShowDialog() == DialogResult.OK)
+                    using (frmCariTutarVeriyorum frm = new frmCariTutarVeriyorum(_kisi) { _secilenTutarHareketId = _secilenId })
                     {
-                        rgListelemeSecenegi_SelectedIndexChanged(null, null);
+                        if (frm.ShowDialog() == DialogResult.OK)
+                        {
+                            rgListelemeSecenegi_SelectedIndexChanged(null, null);
+                        }
                     }
                 }
                 else if (tutarHareket.BorcAlacakTuru == EnumBorcAlacakTuru.Kisi_Tutar_Verdi.GetHashCode())
                 {
-                    frmCariTutarAliyorum frm = new frmCariTutarAliyorum(_kisi) { _secilenTutarHareketId = _secilenId };
-                    if (frm.ShowDialog() == DialogResult.OK)
+                    using (frmCariTutarAliyorum frm = new frmCariTutarAliyorum(_kisi) { _secilenTutarHareketId = _secilenId })
                     {
-                        rgListelemeSecenegi_SelectedIndexChanged(null, null);
+                        if (frm.ShowDialog() == DialogResult.OK)
+                        {
+                            rgListelemeSecenegi_SelectedIndexChanged(null, null);
+                        }
                     }
                 }
             }
@@ -308,11 +316,13 @@ namespace AlacakVerecekTakip.Cari
 
         private void btnAlacakVerecekDurum_Click(object sender, EventArgs e)
         {
-            // The loading form is closed only after the modal dialog returns.
+            // The loading form closes once the balance dialog has loaded its rows, before it shows.
             Araclar.YukleniyorFormuAc();
-            frmCariBorcAlacakDurum frm = new frmCariBorcAlacakDurum(_kisi);
-            frm.ShowDialog();
-            Araclar.YukleniyorFormuKapat();
+            using (frmCariBorcAlacakDurum frm = new frmCariBorcAlacakDurum(_kisi))
+            {
+                frm.Load += (s, a) => Araclar.YukleniyorFormuKapat();
+                frm.ShowDialog();
+            }
         }
 
     }

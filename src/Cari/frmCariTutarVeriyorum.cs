@@ -210,14 +210,16 @@ namespace AlacakVerecekTakip.Cari
             // normal dropdown.
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
             {
-                var frm = new AlacakVerecekTakip.Parametre.frmTutarCins();
-                frm.ShowDialog();
-                if (frm.degisiklikYapildiMi == true)
+                using (var frm = new AlacakVerecekTakip.Parametre.frmTutarCins())
                 {
-                    // Both lists are reloaded so the lookup and the radial menu show the same
-                    // currencies.
-                    TutarCinsDoldur();
-                    RadialMenuDoldur();
+                    frm.ShowDialog();
+                    if (frm.degisiklikYapildiMi == true)
+                    {
+                        // Both lists are reloaded so the lookup and the radial menu show the same
+                        // currencies.
+                        TutarCinsDoldur();
+                        RadialMenuDoldur();
+                    }
                 }
             }
         }

@@ -68,12 +68,14 @@ namespace AlacakVerecekTakip.Cari
             {
                 Kisi kisi = _kisiDal.RowGetirById(x => x.KisiId == _secilenId);
 
-                frmCariTutarAliyorum frm = new frmCariTutarAliyorum(kisi);
-                // The list is reloaded only when the form returns OK, since a recorded payment can
-                // change the totals or drop the person from the list.
-                if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                using (frmCariTutarAliyorum frm = new frmCariTutarAliyorum(kisi))
                 {
-                    Listele();
+                    // The list is reloaded only when the form returns OK, since a recorded payment can
+                    // change the totals or drop the person from the list.
+                    if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                    {
+                        Listele();
+                    }
                 }
             }
             else
@@ -89,10 +91,12 @@ namespace AlacakVerecekTakip.Cari
             {
                 Kisi kisi = _kisiDal.RowGetirById(x => x.KisiId == _secilenId);
 
-                frmCariTutarVeriyorum frm = new frmCariTutarVeriyorum(kisi);
-                if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                using (frmCariTutarVeriyorum frm = new frmCariTutarVeriyorum(kisi))
                 {
-                    Listele();
+                    if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                    {
+                        Listele();
+                    }
                 }
             }
             else

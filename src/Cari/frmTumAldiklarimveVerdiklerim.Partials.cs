@@ -123,20 +123,24 @@ namespace AlacakVerecekTakip.Cari
 
                 if (th.BorcAlacakTuru == EnumBorcAlacakTuru.Kisi_Tutar_Aldı.GetHashCode())
                 {
-                    frmCariTutarVeriyorum frm = new frmCariTutarVeriyorum(kisi);
-                    frm._secilenTutarHareketId = (int)_secilenId;
-                    if (frm.ShowDialog() == DialogResult.OK)
+                    using (frmCariTutarVeriyorum frm = new frmCariTutarVeriyorum(kisi))
                     {
-                        Listele();
+                        frm._secilenTutarHareketId = (int)_secilenId;
+                        if (frm.ShowDialog() == DialogResult.OK)
+                        {
+                            Listele();
+                        }
                     }
                 }
                 else if (th.BorcAlacakTuru == EnumBorcAlacakTuru.Kisi_Tutar_Verdi.GetHashCode())
                 {
-                    frmCariTutarAliyorum frm = new frmCariTutarAliyorum(kisi);
-                    frm._secilenTutarHareketId = (int)_secilenId;
-                    if (frm.ShowDialog() == DialogResult.OK)
+                    using (frmCariTutarAliyorum frm = new frmCariTutarAliyorum(kisi))
                     {
-                        Listele();
+                        frm._secilenTutarHareketId = (int)_secilenId;
+                        if (frm.ShowDialog() == DialogResult.OK)
+                        {
+                            Listele();
+                        }
                     }
                 }
             }
