@@ -22,20 +22,24 @@ namespace AlacakVerecekTakip.Cari
         void Listele()
         {
             Araclar.YukleniyorFormuAc();
+            try
+            {
+                gcListe.ListelemeOncesiFocus();
 
-            gcListe.ListelemeOncesiFocus();
+                var tabloListe = _tutarHareketDal.CarilerGenelBorcAlacakDurum();
+                // Sorting by name, then currency, keeps each person's currency rows next to each
+                // other. A person owed in two currencies appears as two rows.
+                gcListe.DataSource = tabloListe.OrderBy(x => x.AdiSoyadi).ThenBy(x => x.TutarCinsiAdi);
 
-            var tabloListe = _tutarHareketDal.CarilerGenelBorcAlacakDurum();
-            // Sorting by name, then currency, keeps each person's currency rows next to each
-            // other. A person owed in two currencies appears as two rows.
-            gcListe.DataSource = tabloListe.OrderBy(x => x.AdiSoyadi).ThenBy(x => x.TutarCinsiAdi);
+                // Rows under collapsed groups would stay hidden after each reload.
+                gvListe.ExpandAllGroups();
 
-            // Rows under collapsed groups would stay hidden after each reload.
-            gvListe.ExpandAllGroups();
-
-            gcListe.ListelemeSonrasiFocus();
-
-            Araclar.YukleniyorFormuKapat();
+                gcListe.ListelemeSonrasiFocus();
+            }
+            finally
+            {
+                Araclar.YukleniyorFormuKapat();
+            }
 
         }
 

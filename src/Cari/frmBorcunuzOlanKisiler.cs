@@ -25,24 +25,28 @@ namespace AlacakVerecekTakip.Cari
         private void Listele()
         {
             Araclar.YukleniyorFormuAc();
+            try
+            {
+                // This is paired with ListelemeSonrasiFocus below, so keep both around the rebinding.
+                gcListe.ListelemeOncesiFocus();
 
-            // This is paired with ListelemeSonrasiFocus below, so keep both around the rebinding.
-            gcListe.ListelemeOncesiFocus();
+                var dataSource = _tutarHareketDal.CarilerGenelBorcAlacakDurum();
 
-            var dataSource = _tutarHareketDal.CarilerGenelBorcAlacakDurum();
-
-            // Only people you still owe are kept, where total received exceeds total given. For
-            // example, 500 received and 200 given stays in the list, while 300 and 300 drops out.
-            // Rows are per person and currency, sorted by name, then by currency.
-            gcListe.DataSource = dataSource.Where(x => x.BorcToplam > x.AlacakToplam).OrderBy(x => x.AdiSoyadi).ThenBy(x => x.TutarCinsiAdi);
-            // Expand the groups after the new data source is bound, since the grid rebuilds them
-            // on binding.
-            gvListe.ExpandAllGroups();
+                // Only people you still owe are kept, where total received exceeds total given. For
+                // example, 500 received and 200 given stays in the list, while 300 and 300 drops out.
+                // Rows are per person and currency, sorted by name, then by currency.
+                gcListe.DataSource = dataSource.Where(x => x.BorcToplam > x.AlacakToplam).OrderBy(x => x.AdiSoyadi).ThenBy(x => x.TutarCinsiAdi);
+                // Expand the groups after the new data source is bound, since the grid rebuilds them
+                // on binding.
+                gvListe.ExpandAllGroups();
 
 
-            gcListe.ListelemeSonrasiFocus();
-
-            Araclar.YukleniyorFormuKapat();
+                gcListe.ListelemeSonrasiFocus();
+            }
+            finally
+            {
+                Araclar.YukleniyorFormuKapat();
+            }
         }
 
         private void frmBorcunuzOlanKisiler_Load(object sender, EventArgs e)

@@ -61,16 +61,22 @@ namespace AlacakVerecekTakip.Cari
         private void Listele()
         {
             Araclar.YukleniyorFormuAc();
-            // Focus handling is split around the rebind so the grid can keep its position when the
-            // data source is replaced.
-            gcCariler.ListelemeOncesiFocus();
+            try
+            {
+                // Focus handling is split around the rebind so the grid can keep its position when the
+                // data source is replaced.
+                gcCariler.ListelemeOncesiFocus();
 
-            // Replacing the BindingSource data refreshes the grid, since the grid is bound to
-            // _bsListe, not to the list itself.
-            _bsListe.DataSource = _kisiDal.KisiListele().ToList();
+                // Replacing the BindingSource data refreshes the grid, since the grid is bound to
+                // _bsListe, not to the list itself.
+                _bsListe.DataSource = _kisiDal.KisiListele().ToList();
 
-            gcCariler.ListelemeSonrasiFocus();
-            Araclar.YukleniyorFormuKapat();
+                gcCariler.ListelemeSonrasiFocus();
+            }
+            finally
+            {
+                Araclar.YukleniyorFormuKapat();
+            }
         }
 
         #endregion

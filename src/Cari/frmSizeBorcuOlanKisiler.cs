@@ -19,19 +19,25 @@ namespace AlacakVerecekTakip.Cari
         private void Listele()
         {
             Araclar.YukleniyorFormuAc();
-            // The focus helpers bracket the rebind so the grid can restore its position after
-            // DataSource is replaced.
-            gcListe.ListelemeOncesiFocus();
+            try
+            {
+                // The focus helpers bracket the rebind so the grid can restore its position after
+                // DataSource is replaced.
+                gcListe.ListelemeOncesiFocus();
 
-            // Keeps only rows where the total given exceeds the total received, so a person who
-            // owes the user appears once per currency; a balance of exactly zero is excluded.
-            // Example: given 500, received 200 leaves the row in, with a net of 300.
-            var liste = _tutarHareketDal.CarilerGenelBorcAlacakDurum().Where(x => x.AlacakToplam > x.BorcToplam).OrderBy(x => x.AdiSoyadi).ThenBy(x => x.TutarCinsiAdi);
-            gcListe.DataSource = liste;
-            gvListe.ExpandAllGroups();
+                // Keeps only rows where the total given exceeds the total received, so a person who
+                // owes the user appears once per currency; a balance of exactly zero is excluded.
+                // Example: given 500, received 200 leaves the row in, with a net of 300.
+                var liste = _tutarHareketDal.CarilerGenelBorcAlacakDurum().Where(x => x.AlacakToplam > x.BorcToplam).OrderBy(x => x.AdiSoyadi).ThenBy(x => x.TutarCinsiAdi);
+                gcListe.DataSource = liste;
+                gvListe.ExpandAllGroups();
 
-            gcListe.ListelemeSonrasiFocus();
-            Araclar.YukleniyorFormuKapat();
+                gcListe.ListelemeSonrasiFocus();
+            }
+            finally
+            {
+                Araclar.YukleniyorFormuKapat();
+            }
         }
 
         private void frmSizeBorcuOlanKisiler_Load(object sender, EventArgs e)

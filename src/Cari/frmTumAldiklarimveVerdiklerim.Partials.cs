@@ -26,71 +26,76 @@ namespace AlacakVerecekTakip.Cari
 
         private void Listele()
         {
-            // The loading form opened here is closed only at the end of this method, so an
-            // exception in between leaves it open.
+            // The loading form opened here is closed in the finally block, so an exception in
+            // between does not leave it open.
             Araclar.YukleniyorFormuAc();
-            gcListe.ListelemeOncesiFocus();
-
-            // Both dates equal to MinValue means no date filter. Setting only one of them also
-            // falls back to listing everything.
-            if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
-                _tutarHareketDtoList = _tutarHareketDal.TutarHareketListeleTumKisilerTarihAralik(_tarih1, _tarih2);
-            else
-                _tutarHareketDtoList = _tutarHareketDal.TutarHareketListeleTumKisiler();
-
-            decimal toplamBorc = 0;
-            decimal toplamAlacak = 0;
-            int tutarCinsId = -1;
-
-            // Runs in list order and restarts both totals whenever TutarCinsId changes, so the
-            // balance is per currency. This assumes the DAL returns rows grouped by currency; if
-            // one currency reappears later in the list, its totals start again from zero.
-            foreach (var item in _tutarHareketDtoList)
+            try
             {
-                if (tutarCinsId != item.TutarCinsId)
-                {
-                    tutarCinsId = item.TutarCinsId;
-                    toplamBorc = 0;
-                    toplamAlacak = 0;
-                }
+                gcListe.ListelemeOncesiFocus();
 
-                // A "Kisi_Tutar_Aldı" record is displayed as given, so its stored Borc amount is
-                // moved into Alacak. Kisi_Tutar_Verdi does the opposite. Borc then means received
-                // and Alacak means given, which matches the column captions.
-                if (item.BorcAlacakTurId == EnumBorcAlacakTuru.Kisi_Tutar_Aldı.GetHashCode())
-                {
-                    item.BorcAlacakTurAdi = "Verilen / Ödeme";
-                    item.Alacak = item.Borc;
-                    item.Borc = null;
-                    toplamAlacak += item.Alacak.ToDecimal();
-                }
-                else if (item.BorcAlacakTurId == EnumBorcAlacakTuru.Kisi_Tutar_Verdi.GetHashCode())
-                {
-                    item.BorcAlacakTurAdi = "Alınan / Tahsilat";
-                    item.Borc = item.Alacak;
-                    item.Alacak = null;
-                    toplamBorc += item.Borc.ToDecimal(); 
-                }
-               
-                // Only one of the two balance fields is set per row, and the other stays null.
-                // Example: received 100 and given 30 give BakiyeBorc 70. If the totals are equal,
-                // BakiyeAlacak is set to 0.
-                if (toplamBorc > toplamAlacak)
-                    item.BakiyeBorc = toplamBorc - toplamAlacak;
+                // Both dates equal to MinValue means no date filter. Setting only one of them also
+                // falls back to listing everything.
+                if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
+                    _tutarHareketDtoList = _tutarHareketDal.TutarHareketListeleTumKisilerTarihAralik(_tarih1, _tarih2);
                 else
-                    item.BakiyeAlacak = toplamAlacak - toplamBorc;
+                    _tutarHareketDtoList = _tutarHareketDal.TutarHareketListeleTumKisiler();
+
+                decimal toplamBorc = 0;
+                decimal toplamAlacak = 0;
+                int tutarCinsId = -1;
+
+                // Runs in list order and restarts both totals whenever TutarCinsId changes, so the
+                // balance is per currency. This assumes the DAL returns rows grouped by currency; if
+                // one currency reappears later in the list, its totals start again from zero.
+                foreach (var item in _tutarHareketDtoList)
+                {
+                    if (tutarCinsId != item.TutarCinsId)
+                    {
+                        tutarCinsId = item.TutarCinsId;
+                        toplamBorc = 0;
+                        toplamAlacak = 0;
+                    }
+
+                    // A "Kisi_Tutar_Aldı" record is displayed as given, so its stored Borc amount is
+                    // moved into Alacak. Kisi_Tutar_Verdi does the opposite. Borc then means received
+                    // and Alacak means given, which matches the column captions.
+                    if (item.BorcAlacakTurId == EnumBorcAlacakTuru.Kisi_Tutar_Aldı.GetHashCode())
+                    {
+                        item.BorcAlacakTurAdi = "Verilen / Ödeme";
+                        item.Alacak = item.Borc;
+                        item.Borc = null;
+                        toplamAlacak += item.Alacak.ToDecimal();
+                    }
+                    else if (item.BorcAlacakTurId == EnumBorcAlacakTuru.Kisi_Tutar_Verdi.GetHashCode())
+                    {
+                        item.BorcAlacakTurAdi = "Alınan / Tahsilat";
+                        item.Borc = item.Alacak;
+                        item.Alacak = null;
+                        toplamBorc += item.Borc.ToDecimal(); 
+                    }
+
+                    // Only one of the two balance fields is set per row, and the other stays null.
+                    // Example: received 100 and given 30 give BakiyeBorc 70. If the totals are equal,
+                    // BakiyeAlacak is set to 0.
+                    if (toplamBorc > toplamAlacak)
+                        item.BakiyeBorc = toplamBorc - toplamAlacak;
+                    else
+                        item.BakiyeAlacak = toplamAlacak - toplamBorc;
+                }
+
+                gcListe.DataSource = _tutarHareketDtoList;
+                gvListe.ExpandAllGroups();
+                gcListe.ListelemeSonrasiFocus();
+
+                if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
+                    gvListe.ViewCaption = "Carilere yapmış olduğunuz Para Hareketleri (" + _tarih1.ToShortDateString() + " - " + _tarih2.ToShortDateString() + ")";
+                else
+                    gvListe.ViewCaption = "Carilere yapmış olduğunuz Tüm Para Hareketleri";
             }
-
-            gcListe.DataSource = _tutarHareketDtoList;
-            gvListe.ExpandAllGroups();
-            gcListe.ListelemeSonrasiFocus();
-
-            if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
-                gvListe.ViewCaption = "Carilere yapmış olduğunuz Para Hareketleri (" + _tarih1.ToShortDateString() + " - " + _tarih2.ToShortDateString() + ")";
-            else
-                gvListe.ViewCaption = "Carilere yapmış olduğunuz Tüm Para Hareketleri";
-
-            Araclar.YukleniyorFormuKapat();
+            finally
+            {
+                Araclar.YukleniyorFormuKapat();
+            }
         }
         private void frmTumAldiklarimveVerdiklerim_Load(object sender, EventArgs e)
         {
