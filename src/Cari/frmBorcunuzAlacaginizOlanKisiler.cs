@@ -22,20 +22,24 @@ namespace AlacakVerecekTakip.Cari
         void Listele()
         {
             Araclar.YukleniyorFormuAc();
+            try
+            {
+                gcListe.ListelemeOncesiFocus();
 
-            gcListe.ListelemeOncesiFocus();
+                var tabloListe = _tutarHareketDal.CarilerGenelBorcAlacakDurum();
+                // Sorting by name, then currency, keeps each person's currency rows next to each
+                // other. A person owed in two currencies appears as two rows.
+                gcListe.DataSource = tabloListe.OrderBy(x => x.AdiSoyadi).ThenBy(x => x.TutarCinsiAdi);
 
-            var tabloListe = _tutarHareketDal.CarilerGenelBorcAlacakDurum();
-            // Sorting by name, then currency, keeps each person's currency rows next to each
-            // other. A person owed in two currencies appears as two rows.
-            gcListe.DataSource = tabloListe.OrderBy(x => x.AdiSoyadi).ThenBy(x => x.TutarCinsiAdi);
+                // Rows under collapsed groups would stay hidden after each reload.
+                gvListe.ExpandAllGroups();
 
-            // Rows under collapsed groups would stay hidden after each reload.
-            gvListe.ExpandAllGroups();
-
-            gcListe.ListelemeSonrasiFocus();
-
-            Araclar.YukleniyorFormuKapat();
+                gcListe.ListelemeSonrasiFocus();
+            }
+            finally
+            {
+                Araclar.YukleniyorFormuKapat();
+            }
 
         }
 
@@ -74,12 +78,14 @@ namespace AlacakVerecekTakip.Cari
             {
                 Kisi row = _kisiDal.RowGetirById(x => x.KisiId == _secilenId);
 
-                frmCariTutarAliyorum frm = new frmCariTutarAliyorum(row);
-                // The list reloads only when the dialog returns OK, so a cancelled entry leaves
-                // the grid and its focus unchanged.
-                if(frm.ShowDialog()==DialogResult.OK)
+                using (frmCariTutarAliyorum frm = new frmCariTutarAliyorum(row))
                 {
-                    Listele();
+                    // The list reloads only when the dialog returns OK, so a cancelled entry leaves
+                    // the grid and its focus unchanged.
+                    if(frm.ShowDialog()==DialogResult.OK)
+                    {
+                        Listele();
+                    }
                 }
             }
             else
@@ -97,10 +103,12 @@ namespace AlacakVerecekTakip.Cari
             {
                 Kisi row = _kisiDal.RowGetirById(x => x.KisiId == _secilenId);
 
-                frmCariTutarVeriyorum frm = new frmCariTutarVeriyorum(row);
-                if (frm.ShowDialog() == DialogResult.OK)
+                using (frmCariTutarVeriyorum frm = new frmCariTutarVeriyorum(row))
                 {
-                    Listele();
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+                        Listele();
+                    }
                 }
             }
             else

@@ -19,19 +19,25 @@ namespace AlacakVerecekTakip.Cari
         private void Listele()
         {
             Araclar.YukleniyorFormuAc();
-            // The focus helpers bracket the rebind so the grid can restore its position after
-            // DataSource is replaced.
-            gcListe.ListelemeOncesiFocus();
+            try
+            {
+                // The focus helpers bracket the rebind so the grid can restore its position after
+                // DataSource is replaced.
+                gcListe.ListelemeOncesiFocus();
 
-            // Keeps only rows where the total given exceeds the total received, so a person who
-            // owes the user appears once per currency; a balance of exactly zero is excluded.
-            // Example: given 500, received 200 leaves the row in, with a net of 300.
-            var liste = _tutarHareketDal.CarilerGenelBorcAlacakDurum().Where(x => x.AlacakToplam > x.BorcToplam).OrderBy(x => x.AdiSoyadi).ThenBy(x => x.TutarCinsiAdi);
-            gcListe.DataSource = liste;
-            gvListe.ExpandAllGroups();
+                // Keeps only rows where the total given exceeds the total received, so a person who
+                // owes the user appears once per currency; a balance of exactly zero is excluded.
+                // Example: given 500, received 200 leaves the row in, with a net of 300.
+                var liste = _tutarHareketDal.CarilerGenelBorcAlacakDurum().Where(x => x.AlacakToplam > x.BorcToplam).OrderBy(x => x.AdiSoyadi).ThenBy(x => x.TutarCinsiAdi);
+                gcListe.DataSource = liste;
+                gvListe.ExpandAllGroups();
 
-            gcListe.ListelemeSonrasiFocus();
-            Araclar.YukleniyorFormuKapat();
+                gcListe.ListelemeSonrasiFocus();
+            }
+            finally
+            {
+                Araclar.YukleniyorFormuKapat();
+            }
         }
 
         private void frmSizeBorcuOlanKisiler_Load(object sender, EventArgs e)
@@ -68,12 +74,14 @@ namespace AlacakVerecekTakip.Cari
             {
                 Kisi kisi = _kisiDal.RowGetirById(x => x.KisiId == _secilenId);
 
-                frmCariTutarAliyorum frm = new frmCariTutarAliyorum(kisi);
-                // The list is reloaded only when the form returns OK, since a recorded payment can
-                // change the totals or drop the person from the list.
-                if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                using (frmCariTutarAliyorum frm = new frmCariTutarAliyorum(kisi))
                 {
-                    Listele();
+                    // The list is reloaded only when the form returns OK, since a recorded payment can
+                    // change the totals or drop the person from the list.
+                    if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                    {
+                        Listele();
+                    }
                 }
             }
             else
@@ -89,10 +97,12 @@ namespace AlacakVerecekTakip.Cari
             {
                 Kisi kisi = _kisiDal.RowGetirById(x => x.KisiId == _secilenId);
 
-                frmCariTutarVeriyorum frm = new frmCariTutarVeriyorum(kisi);
-                if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                using (frmCariTutarVeriyorum frm = new frmCariTutarVeriyorum(kisi))
                 {
-                    Listele();
+                    if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                    {
+                        Listele();
+                    }
                 }
             }
             else
