@@ -173,7 +173,9 @@ namespace AlacakVerecekTakip.Parametre
 
         private void gv_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
-            KayitGoster();
+            // In add or edit mode (Kaydet enabled) the typed values stay until Kaydet or Vazgeç.
+            if (!btnKaydet.Enabled)
+                KayitGoster();
         }
     }
 }

@@ -199,7 +199,9 @@ namespace AlacakVerecekTakip.Parametre
 
         private void gv_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
-            KayitGoster();
+            // In add or edit mode (Kaydet enabled) the typed values stay until Kaydet or Vazgeç.
+            if (!btnKaydet.Enabled)
+                KayitGoster();
         }
 
         protected override void Dispose(bool disposing)

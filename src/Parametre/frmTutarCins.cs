@@ -233,7 +233,9 @@ namespace AlacakVerecekTakip.Parametre
 
         private void treeListe_FocusedNodeChanged(object sender, DevExpress.XtraTreeList.FocusedNodeChangedEventArgs e)
         {
-            KayitGoster();
+            // In add or edit mode (Kaydet enabled) the typed values stay until Kaydet or Vazgeç.
+            if (!btnKaydet.Enabled)
+                KayitGoster();
         }
 
         private void peYukari_Click(object sender, EventArgs e)

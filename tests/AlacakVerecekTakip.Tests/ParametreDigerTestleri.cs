@@ -88,6 +88,34 @@ namespace AlacakVerecekTakip.Tests
             frm.Dispose();
         }
 
+        /// <summary>While adding or editing, focusing another row keeps the typed name, and Kaydet saves it.</summary>
+        [Theory]
+        [InlineData(typeof(frmGuvenirlikDurum), "GuvenirlikDurumPrm", "GuvenirlikDurumAdi")]
+        [InlineData(typeof(frmHatirlatmaTur), "HatirlatmaTurPrm", "HatirlatmaTurAdi")]
+        [InlineData(typeof(frmGelirGiderTur), "GelirGiderPrm", "GelirGiderAdi")]
+        [InlineData(typeof(frmTutarCins), "TutarCinsPrm", "TutarCinsAdi")]
+        public void Eklerken_ve_duzenlerken_baska_satira_gecmek_yazilani_degistirmez(Type tip, string tablo, string alan)
+        {
+            var frm = Ac((Form)(tip == typeof(frmGelirGiderTur) ? Activator.CreateInstance(tip, EnumGelirGider.Gelir) : Activator.CreateInstance(tip)));
+            string kutu = tip == typeof(frmTutarCins) ? "txtTutarcinsadi" : "txt" + alan;
+            Action<string> odakla = ad => { if (tip == typeof(frmTutarCins)) Odakla(frm, ad); else Sec(frm, alan, ad); };
+            Tikla(frm, "btnYeni");
+            Yaz(frm, kutu, "Ad1");
+            Tikla(frm, "btnKaydet");
+            Tikla(frm, "btnYeni");
+            Yaz(frm, kutu, "Ad2");
+            odakla("Ad1");
+            Tikla(frm, "btnKaydet");
+
+            odakla("Ad2");
+            Tikla(frm, "btnDuzenle");
+            Yaz(frm, kutu, "Ad3");
+            odakla("Ad1");
+            Tikla(frm, "btnKaydet");
+            Assert.Equal("Ad1|Ad3", Sql($"SELECT group_concat({alan}, '|') FROM {tablo} WHERE {alan} LIKE 'Ad_'"));
+            frm.Dispose();
+        }
+
         static void Odakla(Form frm, string ad)
         {
             var tl = Al<TreeList>(frm, "treeListe");
