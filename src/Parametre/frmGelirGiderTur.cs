@@ -160,7 +160,7 @@ namespace AlacakVerecekTakip.Parametre
         {
             // On an empty name, the buttons stay in edit mode so the user can type a name and try
             // again.
-            if (txtGelirGiderAdi.Text != "")
+            if (txtGelirGiderAdi.Text.Trim() != "")
             {
                 btnYeni.Enabled = true;
                 btnKaydet.Enabled = false;

@@ -122,7 +122,7 @@ namespace AlacakVerecekTakip.Parametre
 
         private void btnKaydet_Click(object sender, EventArgs e)
         {
-            if (txtGuvenirlikDurumAdi.Text != "")
+            if (txtGuvenirlikDurumAdi.Text.Trim() != "")
             {
                 btnYeni.Enabled = true;
                 btnKaydet.Enabled = false;

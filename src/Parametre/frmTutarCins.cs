@@ -154,9 +154,8 @@ namespace AlacakVerecekTakip.Parametre
 
         private void btnKaydet_Click(object sender, EventArgs e)
         {
-            // An empty name is rejected here, but a name of spaces only passes this check and is
-            // trimmed to empty before saving.
-            if (txtTutarcinsadi.Text != "")
+            // An empty or spaces-only name is rejected here, and the stored name is the trimmed text.
+            if (txtTutarcinsadi.Text.Trim() != "")
             {
                 // Only one currency may be the default; marking a second one is refused until the
                 // current default is cleared. Excluding _tutarCinsId lets the existing default be
