@@ -42,111 +42,115 @@ namespace AlacakVerecekTakip.GelirGider
         private void Listele()
         {
             Araclar.YukleniyorFormuAc();
-
-            gcListe.ListelemeOncesiFocus();
+            try
+            {
+                gcListe.ListelemeOncesiFocus();
             
-            _gelirGiderHareketDto.Clear();
+                _gelirGiderHareketDto.Clear();
 
-            List<TutarCinsPrm> tutarCinsleri = _tutarCinsDal.Listele();
-            List<GelirGiderPrm> gelirGiderTurleri = _gelirGiderTurDal.Listele();
+                List<TutarCinsPrm> tutarCinsleri = _tutarCinsDal.Listele();
+                List<GelirGiderPrm> gelirGiderTurleri = _gelirGiderTurDal.Listele();
 
-            List<GelirGiderHareket> modeller = null;
+                List<GelirGiderHareket> modeller = null;
 
-            // DateTime.MinValue in either field means "no date filter", and then every entry is
-            // loaded. Both ends are inclusive and compared as the integer form of the date.
-            if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
-                modeller = _gelirGiderHareketDal.Listele(x => x.TarihInt >= _tarih1.ToIntFromDateTime() && x.TarihInt <= _tarih2.ToIntFromDateTime());
-            else
-                modeller = _gelirGiderHareketDal.Listele();
+                // DateTime.MinValue in either field means "no date filter", and then every entry is
+                // loaded. Both ends are inclusive and compared as the integer form of the date.
+                if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
+                    modeller = _gelirGiderHareketDal.Listele(x => x.TarihInt >= _tarih1.ToIntFromDateTime() && x.TarihInt <= _tarih2.ToIntFromDateTime());
+                else
+                    modeller = _gelirGiderHareketDal.Listele();
 
-            foreach (var gelirGiderHareket in modeller)
-            {
-                GelirGiderHareketDto gelirGiderHareketDto = new GelirGiderHareketDto();
-                gelirGiderHareketDto.GelirGiderHareketId = gelirGiderHareket.GelirGiderHareketId;
-                gelirGiderHareketDto.GelirGiderId = gelirGiderHareket.GelirGiderId;
-                // Single throws if the row's type id is missing from the list or appears more than
-                // once. The same applies to the currency lookup below.
-                gelirGiderHareketDto.GelirGiderAdi = gelirGiderTurleri.Single(x => x.GelirGiderId == gelirGiderHareket.GelirGiderId).GelirGiderAdi;
-                gelirGiderHareketDto.TutarCinsId = gelirGiderHareket.TutarCinsId;
-                gelirGiderHareketDto.TutarCinsiAdi = tutarCinsleri.Single(x => x.TutarCinsId == gelirGiderHareket.TutarCinsId).TutarCinsAdi;
-                gelirGiderHareketDto.Tarih = gelirGiderHareket.TarihInt.ToDateTimeFromInt();
-                gelirGiderHareketDto.Saat = gelirGiderHareket.Saat;
-                gelirGiderHareketDto.IslemTipi = gelirGiderHareket.IslemTipi;
-                gelirGiderHareketDto.IslemTuru = ((EnumGelirGider)gelirGiderHareket.IslemTipi).ToString();
-                gelirGiderHareketDto.Aciklama = gelirGiderHareket.Aciklama;
-                // A placeholder; the real balance is filled in after sorting, in the second loop.
-                gelirGiderHareketDto.Bakiye = 0;
+                foreach (var gelirGiderHareket in modeller)
+                {
+                    GelirGiderHareketDto gelirGiderHareketDto = new GelirGiderHareketDto();
+                    gelirGiderHareketDto.GelirGiderHareketId = gelirGiderHareket.GelirGiderHareketId;
+                    gelirGiderHareketDto.GelirGiderId = gelirGiderHareket.GelirGiderId;
+                    // Single throws if the row's type id is missing from the list or appears more than
+                    // once. The same applies to the currency lookup below.
+                    gelirGiderHareketDto.GelirGiderAdi = gelirGiderTurleri.Single(x => x.GelirGiderId == gelirGiderHareket.GelirGiderId).GelirGiderAdi;
+                    gelirGiderHareketDto.TutarCinsId = gelirGiderHareket.TutarCinsId;
+                    gelirGiderHareketDto.TutarCinsiAdi = tutarCinsleri.Single(x => x.TutarCinsId == gelirGiderHareket.TutarCinsId).TutarCinsAdi;
+                    gelirGiderHareketDto.Tarih = gelirGiderHareket.TarihInt.ToDateTimeFromInt();
+                    gelirGiderHareketDto.Saat = gelirGiderHareket.Saat;
+                    gelirGiderHareketDto.IslemTipi = gelirGiderHareket.IslemTipi;
+                    gelirGiderHareketDto.IslemTuru = ((EnumGelirGider)gelirGiderHareket.IslemTipi).ToString();
+                    gelirGiderHareketDto.Aciklama = gelirGiderHareket.Aciklama;
+                    // A placeholder; the real balance is filled in after sorting, in the second loop.
+                    gelirGiderHareketDto.Bakiye = 0;
                 
-                // GetHashCode on an enum returns its underlying integer value, so this compares
-                // the stored IslemTipi with the enum member's number. A row matching neither type
-                // keeps null amounts.
-                if (gelirGiderHareket.IslemTipi == EnumGelirGider.Gelir.GetHashCode())
-                {
-                    gelirGiderHareketDto.GelirTutar = gelirGiderHareket.GelirTutar;
-                    gelirGiderHareketDto.GiderTutar = 0;
-                }
-                else if (gelirGiderHareket.IslemTipi == EnumGelirGider.Gider.GetHashCode())
-                {
-                    gelirGiderHareketDto.GelirTutar = 0;
-                    gelirGiderHareketDto.GiderTutar = gelirGiderHareket.GiderTutar;
+                    // GetHashCode on an enum returns its underlying integer value, so this compares
+                    // the stored IslemTipi with the enum member's number. A row matching neither type
+                    // keeps null amounts.
+                    if (gelirGiderHareket.IslemTipi == EnumGelirGider.Gelir.GetHashCode())
+                    {
+                        gelirGiderHareketDto.GelirTutar = gelirGiderHareket.GelirTutar;
+                        gelirGiderHareketDto.GiderTutar = 0;
+                    }
+                    else if (gelirGiderHareket.IslemTipi == EnumGelirGider.Gider.GetHashCode())
+                    {
+                        gelirGiderHareketDto.GelirTutar = 0;
+                        gelirGiderHareketDto.GiderTutar = gelirGiderHareket.GiderTutar;
+                    }
+
+                    _gelirGiderHareketDto.Add(gelirGiderHareketDto);
                 }
 
-                _gelirGiderHareketDto.Add(gelirGiderHareketDto);
+                decimal ToplamGelir = 0;
+                decimal ToplamGider = 0;
+                // -1 never equals a real TutarCinsId here, so the first row always starts a new group
+                // and resets the totals.
+                int grupTutarCinsId = -1;
+
+                // Rows are ordered by currency name first, so all entries of one currency sit
+                // together. This lets the loop below reset the running totals on each currency change.
+                // Within a currency, rows go by date and then by id, so entries on the same day add up
+                // in a fixed order.
+                List<GelirGiderHareketDto> yeniListe =
+                    _gelirGiderHareketDto.OrderBy(x => x.TutarCinsiAdi)
+                        .ThenBy(x => x.Tarih)
+                        .ThenBy(x => x.GelirGiderHareketId).ToList();
+
+                foreach (GelirGiderHareketDto hareket in yeniListe)
+                {
+                    // Totals restart whenever the currency id changes. Example: TL +100, TL -30 gives
+                    // balances 100 and 70; the next currency starts again from 0.
+                    if (grupTutarCinsId != hareket.TutarCinsId)
+                    {
+                        grupTutarCinsId = hareket.TutarCinsId;
+                        ToplamGelir = 0;
+                        ToplamGider = 0;
+                    }
+                    if (hareket.IslemTipi == EnumGelirGider.Gelir.GetHashCode())
+                    {
+                        // The unused side is set to null rather than 0, so that cell shows blank and
+                        // the column's Sum group summary skips it.
+                        hareket.GiderTutar = null;
+                        ToplamGelir = ToplamGelir + hareket.GelirTutar.ToDecimal();
+                    }
+                    else if (hareket.IslemTipi == EnumGelirGider.Gider.GetHashCode())
+                    {
+                        hareket.GelirTutar = null;
+                        ToplamGider = ToplamGider + hareket.GiderTutar.ToDecimal();
+                    }
+                    // Bakiye is the income minus expense accumulated so far within the current
+                    // currency, including this row.
+                    hareket.Bakiye = ToplamGelir - ToplamGider;
+                }
+                gcListe.DataSource = yeniListe;
+                gvListe.ExpandAllGroups();
+                gcListe.ListelemeSonrasiFocus();
+
+                // The caption repeats the same both-dates test as the query, so it always describes
+                // the filter that was actually applied.
+                if(_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
+                    gvListe.ViewCaption = "Gelir / Gider Hareket Listesi ("+_tarih1.ToShortDateString() + " - " + _tarih2.ToShortDateString()+")";
+                else
+                    gvListe.ViewCaption = "Gelir / Gider Hareket Listesi Tümü";
             }
-
-            decimal ToplamGelir = 0;
-            decimal ToplamGider = 0;
-            // -1 never equals a real TutarCinsId here, so the first row always starts a new group
-            // and resets the totals.
-            int grupTutarCinsId = -1;
-
-            // Rows are ordered by currency name first, so all entries of one currency sit
-            // together. This lets the loop below reset the running totals on each currency change.
-            // Within a currency, rows go by date and then by id, so entries on the same day add up
-            // in a fixed order.
-            List<GelirGiderHareketDto> yeniListe =
-                _gelirGiderHareketDto.OrderBy(x => x.TutarCinsiAdi)
-                    .ThenBy(x => x.Tarih)
-                    .ThenBy(x => x.GelirGiderHareketId).ToList();
-
-            foreach (GelirGiderHareketDto hareket in yeniListe)
+            finally
             {
-                // Totals restart whenever the currency id changes. Example: TL +100, TL -30 gives
-                // balances 100 and 70; the next currency starts again from 0.
-                if (grupTutarCinsId != hareket.TutarCinsId)
-                {
-                    grupTutarCinsId = hareket.TutarCinsId;
-                    ToplamGelir = 0;
-                    ToplamGider = 0;
-                }
-                if (hareket.IslemTipi == EnumGelirGider.Gelir.GetHashCode())
-                {
-                    // The unused side is set to null rather than 0, so that cell shows blank and
-                    // the column's Sum group summary skips it.
-                    hareket.GiderTutar = null;
-                    ToplamGelir = ToplamGelir + hareket.GelirTutar.ToDecimal();
-                }
-                else if (hareket.IslemTipi == EnumGelirGider.Gider.GetHashCode())
-                {
-                    hareket.GelirTutar = null;
-                    ToplamGider = ToplamGider + hareket.GiderTutar.ToDecimal();
-                }
-                // Bakiye is the income minus expense accumulated so far within the current
-                // currency, including this row.
-                hareket.Bakiye = ToplamGelir - ToplamGider;
+                Araclar.YukleniyorFormuKapat();
             }
-            gcListe.DataSource = yeniListe;
-            gvListe.ExpandAllGroups();
-            gcListe.ListelemeSonrasiFocus();
-
-            // The caption repeats the same both-dates test as the query, so it always describes
-            // the filter that was actually applied.
-            if(_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
-                gvListe.ViewCaption = "Gelir / Gider Hareket Listesi ("+_tarih1.ToShortDateString() + " - " + _tarih2.ToShortDateString()+")";
-            else
-                gvListe.ViewCaption = "Gelir / Gider Hareket Listesi Tümü";
-
-            Araclar.YukleniyorFormuKapat();
         }
 
         private void btnGelir_Click(object sender, EventArgs e)

@@ -33,43 +33,46 @@ namespace AlacakVerecekTakip.Genel
 
         private void Listele()
         {
-            // The loading form is closed only at the end of this method, so an exception from the
-            // query leaves it open.
+            // The loading form is closed in the finally block, so an exception from the query does
+            // not leave it open.
             Araclar.YukleniyorFormuAc();
-
-            // SelectedIndex 1 is the second radio item, which includes cash-box entries; the
-            // designer's item order must match.
-            var liste = _tutarHareketDal.GenelBorcAlacakDurum(rgListelemeSecenegi.SelectedIndex==1, _tarih1, _tarih2);
-            // The caption shows a range only when both dates are set; a single set date is treated
-            // as no range here.
-            if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
+            try
             {
-                if (rgListelemeSecenegi.SelectedIndex == 1)
+                // SelectedIndex 1 is the second radio item, which includes cash-box entries; the
+                // designer's item order must match.
+                var liste = _tutarHareketDal.GenelBorcAlacakDurum(rgListelemeSecenegi.SelectedIndex==1, _tarih1, _tarih2);
+                // The caption shows a range only when both dates are set; a single set date is treated
+                // as no range here.
+                if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
                 {
-                    gvListe.ViewCaption = "Kişilere yaptığınız işlemler + Kasa Giriş/Çıkış kayıtlarınıza ait Genel Borç/Alacak durumunuz (" +
-                        _tarih1.ToShortDateString() + " - " + _tarih2.ToShortDateString() + ")";    
+                    if (rgListelemeSecenegi.SelectedIndex == 1)
+                    {
+                        gvListe.ViewCaption = "Kişilere yaptığınız işlemler + Kasa Giriş/Çıkış kayıtlarınıza ait Genel Borç/Alacak durumunuz (" +
+                            _tarih1.ToShortDateString() + " - " + _tarih2.ToShortDateString() + ")";    
+                    }
+                    else
+                    {
+                        gvListe.ViewCaption = "Sadece kişilere yaptığınız işlemlere ait Genel Borç/Alacak durumunuz (" +
+                            _tarih1.ToShortDateString() + " - " + _tarih2.ToShortDateString() + ")";
+                    }
                 }
                 else
                 {
-                    gvListe.ViewCaption = "Sadece kişilere yaptığınız işlemlere ait Genel Borç/Alacak durumunuz (" +
-                        _tarih1.ToShortDateString() + " - " + _tarih2.ToShortDateString() + ")";
+                    if (rgListelemeSecenegi.SelectedIndex == 1)
+                        gvListe.ViewCaption = "Kişilere yaptığınız tüm işlemler + Kasa Giriş/Çıkış tüm kayıtlarınıza ait Genel Borç/Alacak durumunuz";
+                    else
+                        gvListe.ViewCaption = "Sadece kişilere yaptığınız tüm işlemlere ait Genel Borç/Alacak durumunuz";
                 }
+
+                // Sorting by currency then reliability puts rows in group order before the grid groups
+                // them; ExpandAllGroups afterwards opens the groups built from the new data.
+                gcListe.DataSource = liste.OrderBy(x => x.TutarCinsiAdi).ThenBy(x => x.GuvenirlikDurumAdi);
+                gvListe.ExpandAllGroups();
             }
-            else
+            finally
             {
-                if (rgListelemeSecenegi.SelectedIndex == 1)
-                    gvListe.ViewCaption = "Kişilere yaptığınız tüm işlemler + Kasa Giriş/Çıkış tüm kayıtlarınıza ait Genel Borç/Alacak durumunuz";
-                else
-                    gvListe.ViewCaption = "Sadece kişilere yaptığınız tüm işlemlere ait Genel Borç/Alacak durumunuz";
+                Araclar.YukleniyorFormuKapat();
             }
-
-            // Sorting by currency then reliability puts rows in group order before the grid groups
-            // them; ExpandAllGroups afterwards opens the groups built from the new data.
-            gcListe.DataSource = liste.OrderBy(x => x.TutarCinsiAdi).ThenBy(x => x.GuvenirlikDurumAdi);
-            gvListe.ExpandAllGroups();
-
-
-            Araclar.YukleniyorFormuKapat();
         }
 
         private void rgListelemeSecenegi_SelectedIndexChanged(object sender, EventArgs e)

@@ -46,180 +46,185 @@ namespace AlacakVerecekTakip.Genel
         {
             //Modalsız Yükleniyor ekranı açıldı.
             Araclar.YukleniyorFormuAc();
-            // Both lists are form fields and are rebuilt on every call. Without the Clear, rows
-            // from the previous filter would be listed again.
-            _kasaHareketDto.Clear();
-            _tutarHareketDto.Clear();
-
-            var tutarCins = _tutarCinsDal.Listele(); //Tüm tutar cinsleri
-
-            #region Kasa Giriş - Çıkışları
-
-            List<KasaHareket> kasaHareket = null;
-            // MinValue in both bounds means "no filter" and loads every record. The presets and
-            // the custom range always set both fields together, so one bound is never MinValue
-            // alone.
-            if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
-                kasaHareket = _kasaHareketDal.Listele(x => x.TarihInt >= _tarih1.ToIntFromDateTime() && x.TarihInt <= _tarih2.ToIntFromDateTime());
-            else
-                kasaHareket = _kasaHareketDal.Listele();
-
-            foreach (var kasaHareket_ in kasaHareket)
+            try
             {
-                var item = new KasaHareketDto();
-                item.KasaHareketId = kasaHareket_.KasaHareketId;
-                item.TutarHareketId = null;
-                item.KasaHareketTuru = kasaHareket_.KasaHareketTuru;
-                item.TutarCinsId = kasaHareket_.TutarCinsId;
-                // Single throws if the currency id is missing from the list loaded at the top of
-                // Listele or appears twice in it. A movement whose currency was removed stops the
-                // whole listing.
-                item.TutarCinsiAdi = tutarCins.Single(x => x.TutarCinsId == kasaHareket_.TutarCinsId).TutarCinsAdi;
-                item.Tarih = kasaHareket_.TarihInt.ToDateTimeFromInt();
-                item.Saat = kasaHareket_.Saat;
-                item.IslemTuru = (kasaHareket_.KasaHareketTuru == "G" ? "Kasa Girişi [ + ]" : "Kasa Çıkışı [ - ]");
-                item.Aciklama = kasaHareket_.Aciklama;
-                item.GirisTutar = kasaHareket_.GirisTutar;
-                item.CikisTutar = kasaHareket_.CikisTutar;
-                // Bakiye is always 0 on this screen. Rows from the three sources are combined
-                // here, not a running balance.
-                item.Bakiye = 0;
-                item.KisiAdSoyad = "";
-                _kasaHareketDto.Add(item);
-            }
+                // Both lists are form fields and are rebuilt on every call. Without the Clear, rows
+                // from the previous filter would be listed again.
+                _kasaHareketDto.Clear();
+                _tutarHareketDto.Clear();
 
-            #endregion
+                var tutarCins = _tutarCinsDal.Listele(); //Tüm tutar cinsleri
 
-            #region Gelir - Gider Kayıtları
-            //Gelir - Gider Kayıtları
-            List<GelirGiderHareket> gelirGiderHareketler = null;
-            if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
-            {
-                // The bounds are converted to ints before the query is built, so the lambda
-                // captures plain ints. The query itself then calls no conversion method.
-                int tarih1Int = _tarih1.ToIntFromDateTime(), tarih2Int = _tarih2.ToIntFromDateTime();
-                gelirGiderHareketler = _gelirGiderHareketDal.Listele(x => x.TarihInt >= tarih1Int && x.TarihInt <= tarih2Int);
-            }
-            else
-                gelirGiderHareketler = _gelirGiderHareketDal.Listele();
+                #region Kasa Giriş - Çıkışları
 
-            foreach (var gelirGiderHareket in gelirGiderHareketler)
-            {
-                var item = new KasaHareketDto();
-                // Rows that came from neither a cash entry nor a person movement carry both ids as
-                // null. In the final sort, null ids order before the others.
-                item.KasaHareketId = null;
-                item.TutarHareketId = null;
-                item.TutarCinsId = gelirGiderHareket.TutarCinsId;
-                item.TutarCinsiAdi = tutarCins.Single(x => x.TutarCinsId == gelirGiderHareket.TutarCinsId).TutarCinsAdi;
-                item.Tarih = gelirGiderHareket.TarihInt.ToDateTimeFromInt();
-                item.Saat = gelirGiderHareket.Saat;
-                item.Aciklama = gelirGiderHareket.Aciklama;
-                item.Bakiye = 0;
-                item.KisiAdSoyad = "";
+                List<KasaHareket> kasaHareket = null;
+                // MinValue in both bounds means "no filter" and loads every record. The presets and
+                // the custom range always set both fields together, so one bound is never MinValue
+                // alone.
+                if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
+                    kasaHareket = _kasaHareketDal.Listele(x => x.TarihInt >= _tarih1.ToIntFromDateTime() && x.TarihInt <= _tarih2.ToIntFromDateTime());
+                else
+                    kasaHareket = _kasaHareketDal.Listele();
 
-                // IslemTipi is compared with the enum's hash code, which for an enum is its
-                // underlying integer value. A record that is neither Gelir nor Gider gets no type
-                // and no amounts.
-                if (gelirGiderHareket.IslemTipi == EnumGelirGider.Gelir.GetHashCode())
+                foreach (var kasaHareket_ in kasaHareket)
                 {
-                    item.KasaHareketTuru = "G";
-                    item.IslemTuru = "Gelir Kayıt [ + ]";
-                    item.GirisTutar = gelirGiderHareket.GelirTutar;
-                    item.CikisTutar = 0;
-                }
-                else if (gelirGiderHareket.IslemTipi == EnumGelirGider.Gider.GetHashCode())
-                {
-                    item.KasaHareketTuru = "C";
-                    item.IslemTuru = "Gider Kayıt [ - ]";
-                    item.GirisTutar = 0;
-                    item.CikisTutar = gelirGiderHareket.GiderTutar;
+                    var item = new KasaHareketDto();
+                    item.KasaHareketId = kasaHareket_.KasaHareketId;
+                    item.TutarHareketId = null;
+                    item.KasaHareketTuru = kasaHareket_.KasaHareketTuru;
+                    item.TutarCinsId = kasaHareket_.TutarCinsId;
+                    // Single throws if the currency id is missing from the list loaded at the top of
+                    // Listele or appears twice in it. A movement whose currency was removed stops the
+                    // whole listing.
+                    item.TutarCinsiAdi = tutarCins.Single(x => x.TutarCinsId == kasaHareket_.TutarCinsId).TutarCinsAdi;
+                    item.Tarih = kasaHareket_.TarihInt.ToDateTimeFromInt();
+                    item.Saat = kasaHareket_.Saat;
+                    item.IslemTuru = (kasaHareket_.KasaHareketTuru == "G" ? "Kasa Girişi [ + ]" : "Kasa Çıkışı [ - ]");
+                    item.Aciklama = kasaHareket_.Aciklama;
+                    item.GirisTutar = kasaHareket_.GirisTutar;
+                    item.CikisTutar = kasaHareket_.CikisTutar;
+                    // Bakiye is always 0 on this screen. Rows from the three sources are combined
+                    // here, not a running balance.
+                    item.Bakiye = 0;
+                    item.KisiAdSoyad = "";
+                    _kasaHareketDto.Add(item);
                 }
 
-                _kasaHareketDto.Add(item);
+                #endregion
+
+                #region Gelir - Gider Kayıtları
+                //Gelir - Gider Kayıtları
+                List<GelirGiderHareket> gelirGiderHareketler = null;
+                if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
+                {
+                    // The bounds are converted to ints before the query is built, so the lambda
+                    // captures plain ints. The query itself then calls no conversion method.
+                    int tarih1Int = _tarih1.ToIntFromDateTime(), tarih2Int = _tarih2.ToIntFromDateTime();
+                    gelirGiderHareketler = _gelirGiderHareketDal.Listele(x => x.TarihInt >= tarih1Int && x.TarihInt <= tarih2Int);
+                }
+                else
+                    gelirGiderHareketler = _gelirGiderHareketDal.Listele();
+
+                foreach (var gelirGiderHareket in gelirGiderHareketler)
+                {
+                    var item = new KasaHareketDto();
+                    // Rows that came from neither a cash entry nor a person movement carry both ids as
+                    // null. In the final sort, null ids order before the others.
+                    item.KasaHareketId = null;
+                    item.TutarHareketId = null;
+                    item.TutarCinsId = gelirGiderHareket.TutarCinsId;
+                    item.TutarCinsiAdi = tutarCins.Single(x => x.TutarCinsId == gelirGiderHareket.TutarCinsId).TutarCinsAdi;
+                    item.Tarih = gelirGiderHareket.TarihInt.ToDateTimeFromInt();
+                    item.Saat = gelirGiderHareket.Saat;
+                    item.Aciklama = gelirGiderHareket.Aciklama;
+                    item.Bakiye = 0;
+                    item.KisiAdSoyad = "";
+
+                    // IslemTipi is compared with the enum's hash code, which for an enum is its
+                    // underlying integer value. A record that is neither Gelir nor Gider gets no type
+                    // and no amounts.
+                    if (gelirGiderHareket.IslemTipi == EnumGelirGider.Gelir.GetHashCode())
+                    {
+                        item.KasaHareketTuru = "G";
+                        item.IslemTuru = "Gelir Kayıt [ + ]";
+                        item.GirisTutar = gelirGiderHareket.GelirTutar;
+                        item.CikisTutar = 0;
+                    }
+                    else if (gelirGiderHareket.IslemTipi == EnumGelirGider.Gider.GetHashCode())
+                    {
+                        item.KasaHareketTuru = "C";
+                        item.IslemTuru = "Gider Kayıt [ - ]";
+                        item.GirisTutar = 0;
+                        item.CikisTutar = gelirGiderHareket.GiderTutar;
+                    }
+
+                    _kasaHareketDto.Add(item);
+                }
+                #endregion
+
+                #region Alacak Verecek Hareketleri
+
+                // This replaces the field with the list the DAL returns, so the Clear at the top only
+                // empties the previous list.
+                if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
+                    _tutarHareketDto = _tutarHareketDal.TutarHareketListeleTumKisilerTarihAralik(_tarih1, _tarih2);
+                else
+                    _tutarHareketDto = _tutarHareketDal.TutarHareketListeleTumKisiler();
+
+                foreach (var tutarHareket in _tutarHareketDto)
+                {
+                    var item = new KasaHareketDto();
+                    item.KasaHareketId = null;
+                    item.TutarHareketId = tutarHareket.TutarHareketId;
+                    item.TutarCinsId = tutarHareket.TutarCinsId;
+                    item.TutarCinsiAdi = tutarCins.Single(x => x.TutarCinsId == tutarHareket.TutarCinsId).TutarCinsAdi;
+                    item.Tarih = tutarHareket.Tarih;
+                    item.Saat = tutarHareket.Saat;
+                    item.Aciklama = tutarHareket.Aciklama;
+                    item.Bakiye = 0;
+                    item.KisiAdSoyad = tutarHareket.KisiAdi;
+
+                    // Kisi_Tutar_Verdi is shown as money coming in (Alacak) and Kisi_Tutar_Aldı as
+                    // money going out (Borc). A record with any other BorcAlacakTurId is still added,
+                    // but without a type or amounts.
+                    if (tutarHareket.BorcAlacakTurId == EnumBorcAlacakTuru.Kisi_Tutar_Verdi.GetHashCode())
+                    {
+                        item.KasaHareketTuru = "G";
+                        item.IslemTuru = "Alınan / Tahsilat [ + ]";
+                        item.GirisTutar = tutarHareket.Alacak;
+                        item.CikisTutar = 0;
+                    }
+                    else if (tutarHareket.BorcAlacakTurId == EnumBorcAlacakTuru.Kisi_Tutar_Aldı.GetHashCode())
+                    {
+                        item.KasaHareketTuru = "C";
+                        item.IslemTuru = "Verilen / Ödeme [ - ]";
+                        item.GirisTutar = 0;
+                        item.CikisTutar = tutarHareket.Borc;
+                    }
+
+                    _kasaHareketDto.Add(item);
+                }
+
+                #endregion
+
+                #region Listeye ekle ve sırala
+
+                // All three sources are merged into one list: newest date first, then latest time.
+                // Ties are broken by currency name, then TutarHareketId, then KasaHareketId, so rows
+                // from the same moment keep a fixed order between refreshes.
+                var list = _kasaHareketDto
+                    .OrderByDescending(x => x.Tarih)
+                    .ThenByDescending(x => x.Saat)
+                    .ThenBy(x => x.TutarCinsiAdi)
+                    .ThenBy(x => x.TutarHareketId)
+                    .ThenBy(x => x.KasaHareketId)
+                    .ToList();
+
+                // The sort runs before the unused side is nulled, so a row's zero amount never takes
+                // part in ordering. After it, "G" rows keep only GirisTutar and "C" rows keep only
+                // CikisTutar, and the group sums over those fields add up just one side per row. A row
+                // whose type matched neither branch above has no KasaHareketTuru and keeps both
+                // amounts as they were set.
+                foreach (var item in list)
+                    if (item.KasaHareketTuru == "G")
+                        item.CikisTutar = null;
+                    else if (item.KasaHareketTuru == "C")
+                        item.GirisTutar = null;
+
+                gcListe.DataSource = list;
+
+                // The caption shows the active range, so exports and print previews made from this
+                // view show which period they cover.
+                if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
+                    gvListe.ViewCaption = "Günlük Para Hareket Listesi (" + _tarih1.ToShortDateString() + " - " + _tarih2.ToShortDateString() + ")";
+                else
+                    gvListe.ViewCaption = "Günlük Para Hareket Listesi Tümü";
             }
-            #endregion
-
-            #region Alacak Verecek Hareketleri
-
-            // This replaces the field with the list the DAL returns, so the Clear at the top only
-            // empties the previous list.
-            if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
-                _tutarHareketDto = _tutarHareketDal.TutarHareketListeleTumKisilerTarihAralik(_tarih1, _tarih2);
-            else
-                _tutarHareketDto = _tutarHareketDal.TutarHareketListeleTumKisiler();
-
-            foreach (var tutarHareket in _tutarHareketDto)
+            finally
             {
-                var item = new KasaHareketDto();
-                item.KasaHareketId = null;
-                item.TutarHareketId = tutarHareket.TutarHareketId;
-                item.TutarCinsId = tutarHareket.TutarCinsId;
-                item.TutarCinsiAdi = tutarCins.Single(x => x.TutarCinsId == tutarHareket.TutarCinsId).TutarCinsAdi;
-                item.Tarih = tutarHareket.Tarih;
-                item.Saat = tutarHareket.Saat;
-                item.Aciklama = tutarHareket.Aciklama;
-                item.Bakiye = 0;
-                item.KisiAdSoyad = tutarHareket.KisiAdi;
-
-                // Kisi_Tutar_Verdi is shown as money coming in (Alacak) and Kisi_Tutar_Aldı as
-                // money going out (Borc). A record with any other BorcAlacakTurId is still added,
-                // but without a type or amounts.
-                if (tutarHareket.BorcAlacakTurId == EnumBorcAlacakTuru.Kisi_Tutar_Verdi.GetHashCode())
-                {
-                    item.KasaHareketTuru = "G";
-                    item.IslemTuru = "Alınan / Tahsilat [ + ]";
-                    item.GirisTutar = tutarHareket.Alacak;
-                    item.CikisTutar = 0;
-                }
-                else if (tutarHareket.BorcAlacakTurId == EnumBorcAlacakTuru.Kisi_Tutar_Aldı.GetHashCode())
-                {
-                    item.KasaHareketTuru = "C";
-                    item.IslemTuru = "Verilen / Ödeme [ - ]";
-                    item.GirisTutar = 0;
-                    item.CikisTutar = tutarHareket.Borc;
-                }
-
-                _kasaHareketDto.Add(item);
+                //Modalsız Yükleniyor ekranını kapat.
+                Araclar.YukleniyorFormuKapat();
             }
-
-            #endregion
-
-            #region Listeye ekle ve sırala
-
-            // All three sources are merged into one list: newest date first, then latest time.
-            // Ties are broken by currency name, then TutarHareketId, then KasaHareketId, so rows
-            // from the same moment keep a fixed order between refreshes.
-            var list = _kasaHareketDto
-                .OrderByDescending(x => x.Tarih)
-                .ThenByDescending(x => x.Saat)
-                .ThenBy(x => x.TutarCinsiAdi)
-                .ThenBy(x => x.TutarHareketId)
-                .ThenBy(x => x.KasaHareketId)
-                .ToList();
-
-            // The sort runs before the unused side is nulled, so a row's zero amount never takes
-            // part in ordering. After it, "G" rows keep only GirisTutar and "C" rows keep only
-            // CikisTutar, and the group sums over those fields add up just one side per row. A row
-            // whose type matched neither branch above has no KasaHareketTuru and keeps both
-            // amounts as they were set.
-            foreach (var item in list)
-                if (item.KasaHareketTuru == "G")
-                    item.CikisTutar = null;
-                else if (item.KasaHareketTuru == "C")
-                    item.GirisTutar = null;
-
-            gcListe.DataSource = list;
-
-            // The caption shows the active range, so exports and print previews made from this
-            // view show which period they cover.
-            if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
-                gvListe.ViewCaption = "Günlük Para Hareket Listesi (" + _tarih1.ToShortDateString() + " - " + _tarih2.ToShortDateString() + ")";
-            else
-                gvListe.ViewCaption = "Günlük Para Hareket Listesi Tümü";
-
-            //Modalsız Yükleniyor ekranını kapat.
-            Araclar.YukleniyorFormuKapat();
 
             #endregion
         }

@@ -49,228 +49,232 @@ namespace AlacakVerecekTakip.Kasa
 
         void Listele()
         {
-            // The loading form is closed only at the end of this method, so an exception thrown in
-            // between leaves it open.
+            // The loading form is closed in the finally block, so an exception thrown in between
+            // does not leave it open.
             Araclar.YukleniyorFormuAc();
-
-            gcListe.ListelemeOncesiFocus();
-
-            // The lists are cleared on every call so a refresh or a new date range never keeps
-            // rows from the previous listing.
-            _kasaHareketDto.Clear();
-
-            _tutarHareketDto.Clear();
-
-            // Currency names are loaded once per listing and looked up in memory for each record
-            // of the three sources.
-            List<TutarCinsPrm> tutarCinsiler = _tutarCinsDal.Listele();            
-            string baslik = "";
-
-            // Each checkbox adds one source to the list and its caption to the view title. With
-            // all three unchecked, the grid is bound to an empty list.
-            if (ceKasaGirisCikisDahil.Checked)
+            try
             {
-                baslik += ceKasaGirisCikisDahil.Text;
+                gcListe.ListelemeOncesiFocus();
 
-                List<KasaHareket> kasaHareketler = null;
+                // The lists are cleared on every call so a refresh or a new date range never keeps
+                // rows from the previous listing.
+                _kasaHareketDto.Clear();
 
-                // Both dates equal to DateTime.MinValue means no range, and then every record is
-                // loaded. A range is applied only when both are set, and both ends are inclusive.
-                if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
-                    kasaHareketler = _kasaHareketDal.Listele(x => x.TarihInt >= _tarih1.ToIntFromDateTime() && x.TarihInt <= _tarih2.ToIntFromDateTime());
-                else
-                    kasaHareketler = _kasaHareketDal.Listele();
+                _tutarHareketDto.Clear();
 
-                foreach (KasaHareket kasaHareket in kasaHareketler)
+                // Currency names are loaded once per listing and looked up in memory for each record
+                // of the three sources.
+                List<TutarCinsPrm> tutarCinsiler = _tutarCinsDal.Listele();            
+                string baslik = "";
+
+                // Each checkbox adds one source to the list and its caption to the view title. With
+                // all three unchecked, the grid is bound to an empty list.
+                if (ceKasaGirisCikisDahil.Checked)
                 {
-                    KasaHareketDto kasaHareketDto = new KasaHareketDto()
-                    {
-                        KasaHareketId = kasaHareket.KasaHareketId,
-                        TutarHareketId = null,
-                        KasaHareketTuru = kasaHareket.KasaHareketTuru,
-                        TutarCinsId = kasaHareket.TutarCinsId,
-                        TutarCinsiAdi = tutarCinsiler.Single(x => x.TutarCinsId == kasaHareket.TutarCinsId).TutarCinsAdi,
-                        Tarih = kasaHareket.TarihInt.ToDateTimeFromInt(),
-                        Saat = kasaHareket.Saat,
-                        IslemTuru = kasaHareket.KasaHareketTuru == "G" ? "Kasa Girişi [ + ]" : "Kasa Çıkışı [ - ]",                        
-                        Aciklama = kasaHareket.Aciklama,
-                        GirisTutar = kasaHareket.GirisTutar,
-                        CikisTutar = kasaHareket.CikisTutar,
-                        Bakiye = 0m,
-                        KisiAdSoyad = ""
-                    };
+                    baslik += ceKasaGirisCikisDahil.Text;
 
-                    _kasaHareketDto.Add(kasaHareketDto);
+                    List<KasaHareket> kasaHareketler = null;
+
+                    // Both dates equal to DateTime.MinValue means no range, and then every record is
+                    // loaded. A range is applied only when both are set, and both ends are inclusive.
+                    if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
+                        kasaHareketler = _kasaHareketDal.Listele(x => x.TarihInt >= _tarih1.ToIntFromDateTime() && x.TarihInt <= _tarih2.ToIntFromDateTime());
+                    else
+                        kasaHareketler = _kasaHareketDal.Listele();
+
+                    foreach (KasaHareket kasaHareket in kasaHareketler)
+                    {
+                        KasaHareketDto kasaHareketDto = new KasaHareketDto()
+                        {
+                            KasaHareketId = kasaHareket.KasaHareketId,
+                            TutarHareketId = null,
+                            KasaHareketTuru = kasaHareket.KasaHareketTuru,
+                            TutarCinsId = kasaHareket.TutarCinsId,
+                            TutarCinsiAdi = tutarCinsiler.Single(x => x.TutarCinsId == kasaHareket.TutarCinsId).TutarCinsAdi,
+                            Tarih = kasaHareket.TarihInt.ToDateTimeFromInt(),
+                            Saat = kasaHareket.Saat,
+                            IslemTuru = kasaHareket.KasaHareketTuru == "G" ? "Kasa Girişi [ + ]" : "Kasa Çıkışı [ - ]",                        
+                            Aciklama = kasaHareket.Aciklama,
+                            GirisTutar = kasaHareket.GirisTutar,
+                            CikisTutar = kasaHareket.CikisTutar,
+                            Bakiye = 0m,
+                            KisiAdSoyad = ""
+                        };
+
+                        _kasaHareketDto.Add(kasaHareketDto);
+                    }
                 }
-            }
 
-            if (ceGelirGiderDahil.Checked)
-            {
-                baslik += "  " + ceGelirGiderDahil.Text;
-
-                List<GelirGiderHareket> gelirGiderHareketler = null;
-
-                if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
+                if (ceGelirGiderDahil.Checked)
                 {
-                    // The bounds are converted to int before the lambda is built, so the query
-                    // compares plain values. The cash query above calls the conversion inside the
-                    // lambda instead.
-                    int tarih1Int = _tarih1.ToIntFromDateTime();
-                    int tarih2Int = _tarih2.ToIntFromDateTime();
+                    baslik += "  " + ceGelirGiderDahil.Text;
 
-                    gelirGiderHareketler = _gelirGiderHareketDal.Listele(x => x.TarihInt >= tarih1Int && x.TarihInt <= tarih2Int);
-                }
-                else
-                    gelirGiderHareketler = _gelirGiderHareketDal.Listele();
+                    List<GelirGiderHareket> gelirGiderHareketler = null;
 
-                foreach (GelirGiderHareket gelirGiderHareket in gelirGiderHareketler)
-                {
-                    KasaHareketDto kasaHareketDto = new KasaHareketDto()
+                    if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
                     {
-                        KasaHareketId = null,
-                        TutarHareketId = null,
-                        TutarCinsId = gelirGiderHareket.TutarCinsId,
-                        TutarCinsiAdi = tutarCinsiler.Single(x => x.TutarCinsId == gelirGiderHareket.TutarCinsId).TutarCinsAdi,
-                        Tarih = gelirGiderHareket.TarihInt.ToDateTimeFromInt(),
-                        Saat = gelirGiderHareket.Saat,
-                        Aciklama = gelirGiderHareket.Aciklama,
-                        Bakiye = 0m,
-                        KisiAdSoyad = ""
-                    };
+                        // The bounds are converted to int before the lambda is built, so the query
+                        // compares plain values. The cash query above calls the conversion inside the
+                        // lambda instead.
+                        int tarih1Int = _tarih1.ToIntFromDateTime();
+                        int tarih2Int = _tarih2.ToIntFromDateTime();
 
-                    // A record whose IslemTipi is neither Gelir nor Gider leaves KasaHareketTuru,
-                    // IslemTuru and both amounts unset. It is still added to the list.
-                    if (gelirGiderHareket.IslemTipi == (int)EnumGelirGider.Gelir)
-                    {
-                        kasaHareketDto.KasaHareketTuru = "G";
-
-                        kasaHareketDto.IslemTuru = "Gelir Kayıt [ + ]";
-                        kasaHareketDto.GirisTutar = gelirGiderHareket.GelirTutar;
-                        kasaHareketDto.CikisTutar = 0m;
+                        gelirGiderHareketler = _gelirGiderHareketDal.Listele(x => x.TarihInt >= tarih1Int && x.TarihInt <= tarih2Int);
                     }
                     else
-                        if (gelirGiderHareket.IslemTipi == (int)EnumGelirGider.Gider)
-                        {
-                            kasaHareketDto.KasaHareketTuru = "C";
+                        gelirGiderHareketler = _gelirGiderHareketDal.Listele();
 
-                            kasaHareketDto.IslemTuru = "Gider Kayıt [ - ]";
-                            kasaHareketDto.GirisTutar = 0m;
-                            kasaHareketDto.CikisTutar = gelirGiderHareket.GiderTutar;
+                    foreach (GelirGiderHareket gelirGiderHareket in gelirGiderHareketler)
+                    {
+                        KasaHareketDto kasaHareketDto = new KasaHareketDto()
+                        {
+                            KasaHareketId = null,
+                            TutarHareketId = null,
+                            TutarCinsId = gelirGiderHareket.TutarCinsId,
+                            TutarCinsiAdi = tutarCinsiler.Single(x => x.TutarCinsId == gelirGiderHareket.TutarCinsId).TutarCinsAdi,
+                            Tarih = gelirGiderHareket.TarihInt.ToDateTimeFromInt(),
+                            Saat = gelirGiderHareket.Saat,
+                            Aciklama = gelirGiderHareket.Aciklama,
+                            Bakiye = 0m,
+                            KisiAdSoyad = ""
+                        };
+
+                        // A record whose IslemTipi is neither Gelir nor Gider leaves KasaHareketTuru,
+                        // IslemTuru and both amounts unset. It is still added to the list.
+                        if (gelirGiderHareket.IslemTipi == (int)EnumGelirGider.Gelir)
+                        {
+                            kasaHareketDto.KasaHareketTuru = "G";
+
+                            kasaHareketDto.IslemTuru = "Gelir Kayıt [ + ]";
+                            kasaHareketDto.GirisTutar = gelirGiderHareket.GelirTutar;
+                            kasaHareketDto.CikisTutar = 0m;
                         }
+                        else
+                            if (gelirGiderHareket.IslemTipi == (int)EnumGelirGider.Gider)
+                            {
+                                kasaHareketDto.KasaHareketTuru = "C";
 
-                    _kasaHareketDto.Add(kasaHareketDto);
-                }
-            }
+                                kasaHareketDto.IslemTuru = "Gider Kayıt [ - ]";
+                                kasaHareketDto.GirisTutar = 0m;
+                                kasaHareketDto.CikisTutar = gelirGiderHareket.GiderTutar;
+                            }
 
-            if (ceKisilereYapilanIslemlerDahil.Checked)
-            {
-                baslik += "  " + ceKisilereYapilanIslemlerDahil.Text;
-
-                if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
-                    _tutarHareketDto = _tutarHareketDal.TutarHareketListeleTumKisilerTarihAralik(_tarih1, _tarih2);
-                else
-                    _tutarHareketDto = _tutarHareketDal.TutarHareketListeleTumKisiler();
-
-                foreach (TutarHareketDto tutarHareket in _tutarHareketDto)
-                {
-                    KasaHareketDto kasaHareketDto = new KasaHareketDto()
-                    {
-                        KasaHareketId = null,
-                        TutarHareketId = tutarHareket.TutarHareketId,
-                        TutarCinsId = tutarHareket.TutarCinsId,
-                        TutarCinsiAdi = tutarCinsiler.Single(x => x.TutarCinsId == tutarHareket.TutarCinsId).TutarCinsAdi,
-                        Tarih = tutarHareket.Tarih,
-                        Saat = tutarHareket.Saat,
-                        Aciklama = tutarHareket.Aciklama,
-                        Bakiye = 0m,
-                        KisiAdSoyad = tutarHareket.KisiAdi
-                    };
-
-                    // For person records, the direction is reversed from the person's side: when
-                    // the person gave money, the cash box takes an inflow from Alacak. When the
-                    // person received money, it is an outflow from Borc.
-                    if (tutarHareket.BorcAlacakTurId == (int)EnumBorcAlacakTuru.Kisi_Tutar_Verdi)
-                    {
-                        kasaHareketDto.KasaHareketTuru = "G";
-
-                        kasaHareketDto.IslemTuru = "Alınan / Tahsilat [ + ]";
-
-                        kasaHareketDto.GirisTutar = tutarHareket.Alacak;
-                        kasaHareketDto.CikisTutar = 0m;
+                        _kasaHareketDto.Add(kasaHareketDto);
                     }
-                    else
-                        if (tutarHareket.BorcAlacakTurId == (int)EnumBorcAlacakTuru.Kisi_Tutar_Aldı)
-                        {
-                            kasaHareketDto.KasaHareketTuru = "C";
+                }
 
-                            kasaHareketDto.IslemTuru = "Verilen / Ödeme [ - ]";
+                if (ceKisilereYapilanIslemlerDahil.Checked)
+                {
+                    baslik += "  " + ceKisilereYapilanIslemlerDahil.Text;
+
+                    if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
+                        _tutarHareketDto = _tutarHareketDal.TutarHareketListeleTumKisilerTarihAralik(_tarih1, _tarih2);
+                    else
+                        _tutarHareketDto = _tutarHareketDal.TutarHareketListeleTumKisiler();
+
+                    foreach (TutarHareketDto tutarHareket in _tutarHareketDto)
+                    {
+                        KasaHareketDto kasaHareketDto = new KasaHareketDto()
+                        {
+                            KasaHareketId = null,
+                            TutarHareketId = tutarHareket.TutarHareketId,
+                            TutarCinsId = tutarHareket.TutarCinsId,
+                            TutarCinsiAdi = tutarCinsiler.Single(x => x.TutarCinsId == tutarHareket.TutarCinsId).TutarCinsAdi,
+                            Tarih = tutarHareket.Tarih,
+                            Saat = tutarHareket.Saat,
+                            Aciklama = tutarHareket.Aciklama,
+                            Bakiye = 0m,
+                            KisiAdSoyad = tutarHareket.KisiAdi
+                        };
+
+                        // For person records, the direction is reversed from the person's side: when
+                        // the person gave money, the cash box takes an inflow from Alacak. When the
+                        // person received money, it is an outflow from Borc.
+                        if (tutarHareket.BorcAlacakTurId == (int)EnumBorcAlacakTuru.Kisi_Tutar_Verdi)
+                        {
+                            kasaHareketDto.KasaHareketTuru = "G";
+
+                            kasaHareketDto.IslemTuru = "Alınan / Tahsilat [ + ]";
+
+                            kasaHareketDto.GirisTutar = tutarHareket.Alacak;
+                            kasaHareketDto.CikisTutar = 0m;
+                        }
+                        else
+                            if (tutarHareket.BorcAlacakTurId == (int)EnumBorcAlacakTuru.Kisi_Tutar_Aldı)
+                            {
+                                kasaHareketDto.KasaHareketTuru = "C";
+
+                                kasaHareketDto.IslemTuru = "Verilen / Ödeme [ - ]";
                             
-                            kasaHareketDto.GirisTutar = 0m;
-                            kasaHareketDto.CikisTutar = tutarHareket.Borc;
-                        }
+                                kasaHareketDto.GirisTutar = 0m;
+                                kasaHareketDto.CikisTutar = tutarHareket.Borc;
+                            }
 
-                    _kasaHareketDto.Add(kasaHareketDto);
+                        _kasaHareketDto.Add(kasaHareketDto);
+                    }
                 }
-            }
 
-            decimal toplamAlacak = 0;
-            decimal toplamBorc = 0;
-            int tutarCinsId = -1;
+                decimal toplamAlacak = 0;
+                decimal toplamBorc = 0;
+                int tutarCinsId = -1;
                         
-            // Sorting by currency name first keeps each currency's rows contiguous, which the
-            // balance loop below relies on. Its running totals reset only when TutarCinsId
-            // changes, so an unsorted list would restart a currency's balance several times.
-            // Within a currency the order is date, then time, then the two ids, so the running
-            // balance follows time order.
-            List<KasaHareketDto> kasaHareketDtolar = _kasaHareketDto.OrderBy(x => x.TutarCinsiAdi).ThenBy(x => x.Tarih).ThenBy(x => x.Saat).ThenBy(x => x.TutarHareketId).ThenBy(x => x.KasaHareketId).ToList();
+                // Sorting by currency name first keeps each currency's rows contiguous, which the
+                // balance loop below relies on. Its running totals reset only when TutarCinsId
+                // changes, so an unsorted list would restart a currency's balance several times.
+                // Within a currency the order is date, then time, then the two ids, so the running
+                // balance follows time order.
+                List<KasaHareketDto> kasaHareketDtolar = _kasaHareketDto.OrderBy(x => x.TutarCinsiAdi).ThenBy(x => x.Tarih).ThenBy(x => x.Saat).ThenBy(x => x.TutarHareketId).ThenBy(x => x.KasaHareketId).ToList();
 
-            foreach (KasaHareketDto kasaHareket in kasaHareketDtolar)
-            {
-                // tutarCinsId starts at -1 so the first row always starts a new group. Example:
-                // rows TL +100, TL -30, USD +50 give balances 100, 70, then 50, because the totals
-                // restart at USD.
-                if (tutarCinsId != kasaHareket.TutarCinsId)
+                foreach (KasaHareketDto kasaHareket in kasaHareketDtolar)
                 {
-                    tutarCinsId = kasaHareket.TutarCinsId;
-
-                    toplamAlacak = 0;
-                    toplamBorc = 0;
-                }
-
-                if (kasaHareket.KasaHareketTuru == "G")
-                {
-                    // The amount on the opposite side is set to null rather than 0 so the cell
-                    // shows empty. The group Sum summaries on GirisTutar and CikisTutar still add
-                    // up only real amounts.
-                    kasaHareket.CikisTutar = null;
-                    toplamAlacak += kasaHareket.GirisTutar.ToDecimal();
-                }
-                else
-                    if (kasaHareket.KasaHareketTuru == "C")
+                    // tutarCinsId starts at -1 so the first row always starts a new group. Example:
+                    // rows TL +100, TL -30, USD +50 give balances 100, 70, then 50, because the totals
+                    // restart at USD.
+                    if (tutarCinsId != kasaHareket.TutarCinsId)
                     {
-                        kasaHareket.GirisTutar = null;
-                        toplamBorc += kasaHareket.CikisTutar.ToDecimal();
+                        tutarCinsId = kasaHareket.TutarCinsId;
+
+                        toplamAlacak = 0;
+                        toplamBorc = 0;
                     }
 
-                // Bakiye is the running balance within the currency: inflows so far minus outflows
-                // so far. A row whose type is neither "G" nor "C" adds nothing but still takes the
-                // current balance.
-                kasaHareket.Bakiye = toplamAlacak - toplamBorc;
+                    if (kasaHareket.KasaHareketTuru == "G")
+                    {
+                        // The amount on the opposite side is set to null rather than 0 so the cell
+                        // shows empty. The group Sum summaries on GirisTutar and CikisTutar still add
+                        // up only real amounts.
+                        kasaHareket.CikisTutar = null;
+                        toplamAlacak += kasaHareket.GirisTutar.ToDecimal();
+                    }
+                    else
+                        if (kasaHareket.KasaHareketTuru == "C")
+                        {
+                            kasaHareket.GirisTutar = null;
+                            toplamBorc += kasaHareket.CikisTutar.ToDecimal();
+                        }
+
+                    // Bakiye is the running balance within the currency: inflows so far minus outflows
+                    // so far. A row whose type is neither "G" nor "C" adds nothing but still takes the
+                    // current balance.
+                    kasaHareket.Bakiye = toplamAlacak - toplamBorc;
+                }
+
+                gcListe.DataSource = kasaHareketDtolar;
+
+                // The grid is grouped by currency, so all groups are expanded after rebinding to show
+                // every row.
+                gvListe.ExpandAllGroups();
+                gcListe.ListelemeSonrasiFocus();
+
+                if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
+                    gvListe.ViewCaption = "Kasa Para Hareket Listesi (" + baslik + ") (" + _tarih1.ToShortDateString() + " - " + _tarih2.ToShortDateString() + ")";
+                else
+                    gvListe.ViewCaption = "Kasa Para Hareket Listesi (" + baslik + ") Tümü";
             }
-
-            gcListe.DataSource = kasaHareketDtolar;
-
-            // The grid is grouped by currency, so all groups are expanded after rebinding to show
-            // every row.
-            gvListe.ExpandAllGroups();
-            gcListe.ListelemeSonrasiFocus();
-
-            if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
-                gvListe.ViewCaption = "Kasa Para Hareket Listesi (" + baslik + ") (" + _tarih1.ToShortDateString() + " - " + _tarih2.ToShortDateString() + ")";
-            else
-                gvListe.ViewCaption = "Kasa Para Hareket Listesi (" + baslik + ") Tümü";
-
-            Araclar.YukleniyorFormuKapat();
+            finally
+            {
+                Araclar.YukleniyorFormuKapat();
+            }
         }
 
         private void btnGelir_Click(object sender, EventArgs e)
