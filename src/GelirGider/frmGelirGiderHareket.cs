@@ -155,21 +155,25 @@ namespace AlacakVerecekTakip.GelirGider
 
         private void btnGelir_Click(object sender, EventArgs e)
         {
-            frmGelir gelir = new frmGelir();
-            // The list is rebuilt only when the dialog returns OK, so a cancelled entry leaves the
-            // grid as it was.
-            if (gelir.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            using (frmGelir gelir = new frmGelir())
             {
-                Listele();
+                // The list is rebuilt only when the dialog returns OK, so a cancelled entry leaves the
+                // grid as it was.
+                if (gelir.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                {
+                    Listele();
+                }
             }
         }
 
         private void btnGider_Click(object sender, EventArgs e)
         {
-            frmGider gelir = new frmGider();
-            if (gelir.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            using (frmGider gelir = new frmGider())
             {
-                Listele();
+                if (gelir.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                {
+                    Listele();
+                }
             }
         }
 
@@ -223,20 +227,24 @@ namespace AlacakVerecekTakip.GelirGider
                 // entry opens in the income or expense editor that matches its type.
                 if(gelirGiderHareket.IslemTipi == EnumGelirGider.Gelir.GetHashCode())
                 {
-                    frmGelir gelir = new frmGelir();
-                    gelir._secilenGelirGiderHareketId = _secilenId;
-                    if (gelir.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                    using (frmGelir gelir = new frmGelir())
                     {
-                        Listele();
+                        gelir._secilenGelirGiderHareketId = _secilenId;
+                        if (gelir.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                        {
+                            Listele();
+                        }
                     }
                 }
                 else if (gelirGiderHareket.IslemTipi == EnumGelirGider.Gider.GetHashCode())
                 {
-                    frmGider gider = new frmGider();
-                    gider._secilenGelirGiderHareketId = _secilenId;
-                    if (gider.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                    using (frmGider gider = new frmGider())
                     {
-                        Listele();
+                        gider._secilenGelirGiderHareketId = _secilenId;
+                        if (gider.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                        {
+                            Listele();
+                        }
                     }
                 }
             }else

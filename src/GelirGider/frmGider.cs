@@ -192,13 +192,15 @@ namespace AlacakVerecekTakip.GelirGider
             // drop-down behaviour.
             if (e.Button.Kind == ButtonPredefines.Glyph)
             {
-                var frm = new frmGelirGiderTur(EnumGelirGider.Gider);
-                frm.ShowDialog();
-                // The list is refreshed only when the editor reports a change, so the current
-                // selection survives a dialog closed with no changes.
-                if (frm.degisiklikYapidiMi)
+                using (var frm = new frmGelirGiderTur(EnumGelirGider.Gider))
                 {
-                    GelirGiderTurDoldur();
+                    frm.ShowDialog();
+                    // The list is refreshed only when the editor reports a change, so the current
+                    // selection survives a dialog closed with no changes.
+                    if (frm.degisiklikYapidiMi)
+                    {
+                        GelirGiderTurDoldur();
+                    }
                 }
             }
         }
@@ -207,11 +209,13 @@ namespace AlacakVerecekTakip.GelirGider
         {
             if (e.Button.Kind == ButtonPredefines.Glyph)
             {
-                var frm = new frmTutarCins();
-                frm.ShowDialog();
-                if (frm.degisiklikYapildiMi)
+                using (var frm = new frmTutarCins())
                 {
-                    TutarCinsDoldur();
+                    frm.ShowDialog();
+                    if (frm.degisiklikYapildiMi)
+                    {
+                        TutarCinsDoldur();
+                    }
                 }
             }
         }

@@ -279,21 +279,23 @@ namespace AlacakVerecekTakip.Kasa
 
         private void btnGelir_Click(object sender, EventArgs e)
         {
-            frmKasaGiris frm = new frmKasaGiris();
-
-            if (frm.ShowDialog() == DialogResult.OK)
+            using (frmKasaGiris frm = new frmKasaGiris())
             {
-                Listele();
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    Listele();
+                }
             }
         }
 
         private void btnGider_Click(object sender, EventArgs e)
         {
-            frmKasaCikis frm = new frmKasaCikis();
-
-            if (frm.ShowDialog() == DialogResult.OK)
+            using (frmKasaCikis frm = new frmKasaCikis())
             {
-                Listele();
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    Listele();
+                }
             }
         }
 
@@ -340,27 +342,29 @@ namespace AlacakVerecekTakip.Kasa
                 // before KasaHareketTuru is read.
                 if (kasaHareket.KasaHareketTuru == "G")
                 {
-                    frmKasaGiris frm = new frmKasaGiris()
+                    using (frmKasaGiris frm = new frmKasaGiris()
                     {
                         _secilenKasaHareketId = _secilenId
-                    };
-
-                    if (frm.ShowDialog() == DialogResult.OK)
+                    })
                     {
-                        Listele();
+                        if (frm.ShowDialog() == DialogResult.OK)
+                        {
+                            Listele();
+                        }
                     }
                 }
                 else
                     if (kasaHareket.KasaHareketTuru == "C")
                     {
-                        frmKasaCikis frm = new frmKasaCikis()
+                        using (frmKasaCikis frm = new frmKasaCikis()
                         {
                             _secilenKasaHareketId = _secilenId
-                        };
-
-                        if (frm.ShowDialog() == DialogResult.OK)
+                        })
                         {
-                            Listele();
+                            if (frm.ShowDialog() == DialogResult.OK)
+                            {
+                                Listele();
+                            }
                         }
                     }
             }
