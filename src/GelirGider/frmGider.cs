@@ -215,6 +215,7 @@ namespace AlacakVerecekTakip.GelirGider
                     if (frm.degisiklikYapildiMi)
                     {
                         TutarCinsDoldur();
+                        RadialMenuDoldur();
                     }
                 }
             }
