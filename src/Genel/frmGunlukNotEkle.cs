@@ -146,13 +146,15 @@ namespace AlacakVerecekTakip.Genel
         }
 
         List<DateTime> _tarihNotList = new List<DateTime>();
+        // Made once at the first highlighted cell and reused on every paint; disposed with the form.
+        System.Drawing.Font _kalinFont;
         private void dnTarih_CustomDrawDayNumberCell(object sender, DevExpress.XtraEditors.Calendar.CustomDrawDayNumberCellEventArgs e)
         {
             // Contains matches the full DateTime, so the dates from NotTarihListesi must be at
             // midnight to match a cell's date.
             if (_tarihNotList.Contains(e.Date))
             {
-                e.Style.Font = new System.Drawing.Font(e.Style.Font.Name, e.Style.Font.Size, System.Drawing.FontStyle.Bold);
+                e.Style.Font = _kalinFont ?? (_kalinFont = new System.Drawing.Font(e.Style.Font.Name, e.Style.Font.Size, System.Drawing.FontStyle.Bold));
 
                 System.Drawing.Rectangle r = e.Bounds;
                 // Shrinking by one pixel leaves the cell edge visible around the fill.
@@ -174,6 +176,7 @@ namespace AlacakVerecekTakip.Genel
             {
                 components.Dispose();
             }
+            if (disposing) _kalinFont?.Dispose();
             base.Dispose(disposing);
         }
 
