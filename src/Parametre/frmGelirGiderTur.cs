@@ -160,7 +160,7 @@ namespace AlacakVerecekTakip.Parametre
         {
             // On an empty name, the buttons stay in edit mode so the user can type a name and try
             // again.
-            if (txtGelirGiderAdi.Text != "")
+            if (txtGelirGiderAdi.Text.Trim() != "")
             {
                 btnYeni.Enabled = true;
                 btnKaydet.Enabled = false;
@@ -223,7 +223,9 @@ namespace AlacakVerecekTakip.Parametre
 
         private void gv_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
-            KayitGoster();
+            // In add or edit mode (Kaydet enabled) the typed values stay until Kaydet or Vazgeç.
+            if (!btnKaydet.Enabled)
+                KayitGoster();
         }
     }
 }

@@ -122,7 +122,7 @@ namespace AlacakVerecekTakip.Parametre
 
         private void btnKaydet_Click(object sender, EventArgs e)
         {
-            if (txtGuvenirlikDurumAdi.Text != "")
+            if (txtGuvenirlikDurumAdi.Text.Trim() != "")
             {
                 btnYeni.Enabled = true;
                 btnKaydet.Enabled = false;
@@ -173,7 +173,9 @@ namespace AlacakVerecekTakip.Parametre
 
         private void gv_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
-            KayitGoster();
+            // In add or edit mode (Kaydet enabled) the typed values stay until Kaydet or Vazgeç.
+            if (!btnKaydet.Enabled)
+                KayitGoster();
         }
     }
 }
