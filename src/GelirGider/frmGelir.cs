@@ -169,11 +169,13 @@ namespace AlacakVerecekTakip.GelirGider
         {
             if (e.Button.Kind == ButtonPredefines.Glyph)
             {
-                var frm = new frmGelirGiderTur(EnumGelirGider.Gelir);
-                frm.ShowDialog();
-                if (frm.degisiklikYapidiMi)
+                using (var frm = new frmGelirGiderTur(EnumGelirGider.Gelir))
                 {
-                    GelirGiderTurDoldur();
+                    frm.ShowDialog();
+                    if (frm.degisiklikYapidiMi)
+                    {
+                        GelirGiderTurDoldur();
+                    }
                 }
             }
         }
@@ -182,11 +184,14 @@ namespace AlacakVerecekTakip.GelirGider
         {
             if (e.Button.Kind == ButtonPredefines.Glyph)
             {
-                var frm = new frmTutarCins();
-                frm.ShowDialog();
-                if (frm.degisiklikYapildiMi)
+                using (var frm = new frmTutarCins())
                 {
-                    TutarCinsDoldur();
+                    frm.ShowDialog();
+                    if (frm.degisiklikYapildiMi)
+                    {
+                        TutarCinsDoldur();
+                        RadialMenuDoldur();
+                    }
                 }
             }
         }

@@ -102,13 +102,15 @@ namespace AlacakVerecekTakip.Genel
             // normal dropdown.
             if (e.Button.Kind == ButtonPredefines.Glyph)
             {
-                frmHatirlatmaTur form = new frmHatirlatmaTur();
-                form.ShowDialog();
-
-                // The type list is reloaded only when the type form reports a change.
-                if (form.degisiklikYapidiMi)
+                using (frmHatirlatmaTur form = new frmHatirlatmaTur())
                 {
-                    HatirlatmaTurDoldur();
+                    form.ShowDialog();
+
+                    // The type list is reloaded only when the type form reports a change.
+                    if (form.degisiklikYapidiMi)
+                    {
+                        HatirlatmaTurDoldur();
+                    }
                 }
             }
         }

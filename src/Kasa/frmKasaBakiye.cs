@@ -35,124 +35,129 @@ namespace AlacakVerecekTakip.Kasa
         void Listele()
         {
             Araclar.YukleniyorFormuAc();
-            // The list is shared between calls and this method reruns on every filter change, so
-            // it must be emptied first or totals would pile up.
-            _kasaBakiyeDto.Clear();
-            var tutarCins = _tutarCinsDal.Listele();
-
-            List<AlacakVerecekContext.KasaHareket> kasaHareket = null;
-
-            // DateTime.MinValue in both fields means "no date filter". The range is inclusive on
-            // TarihInt, so when both dates are the same day, that whole day is listed.
-            if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
-                kasaHareket = _kasaHareketDal.Listele(x => x.TarihInt >= _tarih1.ToIntFromDateTime() && x.TarihInt <= _tarih2.ToIntFromDateTime());
-            else
-                kasaHareket = _kasaHareketDal.Listele();
-
-            foreach (var item in kasaHareket)
+            try
             {
-                KasaBakiyeDto kasaBakiyeDto = new KasaBakiyeDto
-                {
-                    KasaHareketTuru = item.KasaHareketTuru,
-                    TutarCinsId = item.TutarCinsId,
-                    TutarCinsiAdi = tutarCins.Single(x => x.TutarCinsId == item.TutarCinsId).TutarCinsAdi,
-                    GirisTutar = item.GirisTutar,
-                    CikisTutar = item.CikisTutar,
-                    Bakiye = 0
-                };
-                _kasaBakiyeDto.Add(kasaBakiyeDto);
-            }
+                // The list is shared between calls and this method reruns on every filter change, so
+                // it must be emptied first or totals would pile up.
+                _kasaBakiyeDto.Clear();
+                var tutarCins = _tutarCinsDal.Listele();
 
-            // Index 0 is "include transactions with people"; index 1 lists cash in/out records
-            // only.
-            if (rgListelemeSecenegi.SelectedIndex == 0)
-            {
-                List<AlacakVerecekContext.TutarHareket> tutarHareket = null;
+                List<AlacakVerecekContext.KasaHareket> kasaHareket = null;
 
+                // DateTime.MinValue in both fields means "no date filter". The range is inclusive on
+                // TarihInt, so when both dates are the same day, that whole day is listed.
                 if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
-                    tutarHareket = _tutarHareketDal.Listele(x => x.TarihInt >= _tarih1.ToIntFromDateTime() && x.TarihInt <= _tarih2.ToIntFromDateTime());
+                    kasaHareket = _kasaHareketDal.Listele(x => x.TarihInt >= _tarih1.ToIntFromDateTime() && x.TarihInt <= _tarih2.ToIntFromDateTime());
                 else
-                    tutarHareket = _tutarHareketDal.Listele();
+                    kasaHareket = _kasaHareketDal.Listele();
 
-                foreach (var item in tutarHareket)
+                foreach (var item in kasaHareket)
                 {
                     KasaBakiyeDto kasaBakiyeDto = new KasaBakiyeDto
                     {
+                        KasaHareketTuru = item.KasaHareketTuru,
                         TutarCinsId = item.TutarCinsId,
                         TutarCinsiAdi = tutarCins.Single(x => x.TutarCinsId == item.TutarCinsId).TutarCinsAdi,
+                        GirisTutar = item.GirisTutar,
+                        CikisTutar = item.CikisTutar,
                         Bakiye = 0
                     };
-
-                    // An int-backed enum's GetHashCode gives its numeric value, which is compared
-                    // with the stored type. Giving money to a person counts here as cash in, from
-                    // Alacak.
-                    if (item.BorcAlacakTuru == EnumBorcAlacakTuru.Kisi_Tutar_Verdi.GetHashCode()) //Eğer verilen işlem bir Kişiye Tutar verme ise.
-                    {
-                        kasaBakiyeDto.KasaHareketTuru = "G";
-                        kasaBakiyeDto.GirisTutar = item.Alacak;
-                        kasaBakiyeDto.CikisTutar = 0;
-                    }
-                    else if (item.BorcAlacakTuru == EnumBorcAlacakTuru.Kisi_Tutar_Aldı.GetHashCode())
-                    {
-                        // Taking money from a person counts as cash out, from Borc.
-                        kasaBakiyeDto.KasaHareketTuru = "C";
-                        kasaBakiyeDto.GirisTutar = 0;
-                        kasaBakiyeDto.CikisTutar = item.Borc;
-                    }
-
-                    // Rows of any other type are added with KasaHareketTuru and the amounts left
-                    // unset.
                     _kasaBakiyeDto.Add(kasaBakiyeDto);
                 }
-            }
 
-            List<KasaBakiyeDto> formataUygunHareketler = new List<KasaBakiyeDto>();
-            foreach (var item in _kasaBakiyeDto)
-            {
-                // At most one row per currency can exist in this list, so SingleOrDefault cannot
-                // find duplicates.
-                var aktifKayit = formataUygunHareketler.SingleOrDefault(x => x.TutarCinsId == item.TutarCinsId);
-                if (aktifKayit == null) //Daha önce bu tutar formatı eklenmemişse
+                // Index 0 is "include transactions with people"; index 1 lists cash in/out records
+                // only.
+                if (rgListelemeSecenegi.SelectedIndex == 0)
                 {
-                    aktifKayit = new KasaBakiyeDto();
-                    aktifKayit.TutarCinsId = item.TutarCinsId;
-                    aktifKayit.TutarCinsiAdi = item.TutarCinsiAdi;
-                    aktifKayit.GirisTutar = item.GirisTutar;
-                    aktifKayit.CikisTutar = item.CikisTutar;
-                    aktifKayit.Bakiye = 0;
-                    formataUygunHareketler.Add(aktifKayit);
+                    List<AlacakVerecekContext.TutarHareket> tutarHareket = null;
+
+                    if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
+                        tutarHareket = _tutarHareketDal.Listele(x => x.TarihInt >= _tarih1.ToIntFromDateTime() && x.TarihInt <= _tarih2.ToIntFromDateTime());
+                    else
+                        tutarHareket = _tutarHareketDal.Listele();
+
+                    foreach (var item in tutarHareket)
+                    {
+                        KasaBakiyeDto kasaBakiyeDto = new KasaBakiyeDto
+                        {
+                            TutarCinsId = item.TutarCinsId,
+                            TutarCinsiAdi = tutarCins.Single(x => x.TutarCinsId == item.TutarCinsId).TutarCinsAdi,
+                            Bakiye = 0
+                        };
+
+                        // An int-backed enum's GetHashCode gives its numeric value, which is compared
+                        // with the stored type. Giving money to a person counts here as cash in, from
+                        // Alacak.
+                        if (item.BorcAlacakTuru == EnumBorcAlacakTuru.Kisi_Tutar_Verdi.GetHashCode()) //Eğer verilen işlem bir Kişiye Tutar verme ise.
+                        {
+                            kasaBakiyeDto.KasaHareketTuru = "G";
+                            kasaBakiyeDto.GirisTutar = item.Alacak;
+                            kasaBakiyeDto.CikisTutar = 0;
+                        }
+                        else if (item.BorcAlacakTuru == EnumBorcAlacakTuru.Kisi_Tutar_Aldı.GetHashCode())
+                        {
+                            // Taking money from a person counts as cash out, from Borc.
+                            kasaBakiyeDto.KasaHareketTuru = "C";
+                            kasaBakiyeDto.GirisTutar = 0;
+                            kasaBakiyeDto.CikisTutar = item.Borc;
+                        }
+
+                        // Rows of any other type are added with KasaHareketTuru and the amounts left
+                        // unset.
+                        _kasaBakiyeDto.Add(kasaBakiyeDto);
+                    }
                 }
-                else //Eğer daha önce bu tutar cinsi eklenmişse
+
+                List<KasaBakiyeDto> formataUygunHareketler = new List<KasaBakiyeDto>();
+                foreach (var item in _kasaBakiyeDto)
                 {
-                    aktifKayit.GirisTutar += item.GirisTutar;
-                    aktifKayit.CikisTutar += item.CikisTutar;
+                    // At most one row per currency can exist in this list, so SingleOrDefault cannot
+                    // find duplicates.
+                    var aktifKayit = formataUygunHareketler.SingleOrDefault(x => x.TutarCinsId == item.TutarCinsId);
+                    if (aktifKayit == null) //Daha önce bu tutar formatı eklenmemişse
+                    {
+                        aktifKayit = new KasaBakiyeDto();
+                        aktifKayit.TutarCinsId = item.TutarCinsId;
+                        aktifKayit.TutarCinsiAdi = item.TutarCinsiAdi;
+                        aktifKayit.GirisTutar = item.GirisTutar;
+                        aktifKayit.CikisTutar = item.CikisTutar;
+                        aktifKayit.Bakiye = 0;
+                        formataUygunHareketler.Add(aktifKayit);
+                    }
+                    else //Eğer daha önce bu tutar cinsi eklenmişse
+                    {
+                        aktifKayit.GirisTutar += item.GirisTutar;
+                        aktifKayit.CikisTutar += item.CikisTutar;
+                    }
+                }
+                // The balance is worked out once every sum is final. Example: in 500, out 120 gives a
+                // balance of 380. The grid colours positive, negative and zero balances differently.
+                foreach (var item in formataUygunHareketler)
+                    item.Bakiye = item.GirisTutar - item.CikisTutar;
+
+
+                // Rows are ordered by currency name, not by id.
+                gcListe.DataSource = formataUygunHareketler.OrderBy(x => x.TutarCinsiAdi);
+
+                if (rgListelemeSecenegi.SelectedIndex == 0)
+                {
+                    if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
+                        gvListe.ViewCaption = "Kişilere yapılan işlemler dahil Kasa Bakiye" + " (" + _tarih1.ToShortDateString() + " - " + _tarih2.ToShortDateString() + ")";
+                    else
+                        gvListe.ViewCaption = "Kişilere yapılan tüm işlemler dahil Kasa Bakiye";
+                }
+                else
+                {
+                    if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
+                        gvListe.ViewCaption = "Sadece Kasa Giriş/Çıkış kayıtlarınıza ait Kasa Bakiye" + " (" + _tarih1.ToShortDateString() + " - " + _tarih2.ToShortDateString() + ")";
+                    else
+                        gvListe.ViewCaption = "Sadece Kasa Giriş/Çıkış tüm kayıtlarınıza ait Kasa Bakiye";
                 }
             }
-            // The balance is worked out once every sum is final. Example: in 500, out 120 gives a
-            // balance of 380. The grid colours positive, negative and zero balances differently.
-            foreach (var item in formataUygunHareketler)
-                item.Bakiye = item.GirisTutar - item.CikisTutar;
-
-
-            // Rows are ordered by currency name, not by id.
-            gcListe.DataSource = formataUygunHareketler.OrderBy(x => x.TutarCinsiAdi);
-
-            if (rgListelemeSecenegi.SelectedIndex == 0)
+            finally
             {
-                if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
-                    gvListe.ViewCaption = "Kişilere yapılan işlemler dahil Kasa Bakiye" + " (" + _tarih1.ToShortDateString() + " - " + _tarih2.ToShortDateString() + ")";
-                else
-                    gvListe.ViewCaption = "Kişilere yapılan tüm işlemler dahil Kasa Bakiye";
+                Araclar.YukleniyorFormuKapat();
             }
-            else
-            {
-                if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
-                    gvListe.ViewCaption = "Sadece Kasa Giriş/Çıkış kayıtlarınıza ait Kasa Bakiye" + " (" + _tarih1.ToShortDateString() + " - " + _tarih2.ToShortDateString() + ")";
-                else
-                    gvListe.ViewCaption = "Sadece Kasa Giriş/Çıkış tüm kayıtlarınıza ait Kasa Bakiye";
-            }
-
-            Araclar.YukleniyorFormuKapat();
         }
 
         private void frmKasaBakiye_Load(object sender, EventArgs e)

@@ -141,11 +141,14 @@ namespace AlacakVerecekTakip.Kasa
         {
             if (e.Button.Kind == ButtonPredefines.Glyph)
             {
-                var frm = new frmTutarCins();
-                frm.ShowDialog();
-                if (frm.degisiklikYapildiMi)
+                using (var frm = new frmTutarCins())
                 {
-                    TutarCinsDoldur();
+                    frm.ShowDialog();
+                    if (frm.degisiklikYapildiMi)
+                    {
+                        TutarCinsDoldur();
+                        RadialMenuDoldur();
+                    }
                 }
             }
         }

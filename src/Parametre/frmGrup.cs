@@ -112,7 +112,7 @@ namespace AlacakVerecekTakip.Parametre
 
         private void btnKaydet_Click(object sender, EventArgs e)
         {
-            if (txtGrupAdi.Text != "")
+            if (txtGrupAdi.Text.Trim() != "")
             {
                 btnYeni.Enabled = true;
                 btnKaydet.Enabled = false;
@@ -160,7 +160,9 @@ namespace AlacakVerecekTakip.Parametre
 
         private void gv_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
-            KayitGoster();
+            // In add or edit mode (Kaydet enabled) the typed values stay until Kaydet or Vazgeç.
+            if (!btnKaydet.Enabled)
+                KayitGoster();
         }
     }
 }

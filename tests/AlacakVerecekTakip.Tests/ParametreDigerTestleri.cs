@@ -94,6 +94,7 @@ namespace AlacakVerecekTakip.Tests
         [InlineData(typeof(frmHatirlatmaTur), "HatirlatmaTurPrm", "HatirlatmaTurAdi")]
         [InlineData(typeof(frmGelirGiderTur), "GelirGiderPrm", "GelirGiderAdi")]
         [InlineData(typeof(frmTutarCins), "TutarCinsPrm", "TutarCinsAdi")]
+        [InlineData(typeof(frmGrup), "GrupPrm", "GrupAdi")]
         public void Eklerken_ve_duzenlerken_baska_satira_gecmek_yazilani_degistirmez(Type tip, string tablo, string alan)
         {
             var frm = Ac((Form)(tip == typeof(frmGelirGiderTur) ? Activator.CreateInstance(tip, EnumGelirGider.Gelir) : Activator.CreateInstance(tip)));
