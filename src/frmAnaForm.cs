@@ -56,11 +56,13 @@ namespace AlacakVerecekTakip
             var hatirlatmaId = gvHatirlatma.GetFocusedRowCellValue(colHatirlatmaId);
             if (hatirlatmaId == null) return;
 
-            var frm = new frmHatirlatmaEkle { _secilenHatirlatmaId = hatirlatmaId.ToInt() };
-            // OK means the reminder was changed or deleted.
-            if (frm.ShowDialog() == DialogResult.OK)
+            using (var frm = new frmHatirlatmaEkle { _secilenHatirlatmaId = hatirlatmaId.ToInt() })
             {
-                HatirlatmalariListele();
+                // OK means the reminder was changed or deleted.
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    HatirlatmalariListele();
+                }
             }
         }
 
@@ -160,12 +162,12 @@ namespace AlacakVerecekTakip
 
         private void barGelirTur_ItemClick(object sender, ItemClickEventArgs e)
         {
-            new frmGelirGiderTur(EnumGelirGider.Gelir).ShowDialog();
+            using (var frm = new frmGelirGiderTur(EnumGelirGider.Gelir)) frm.ShowDialog();
         }
 
         private void barGiderTur_ItemClick(object sender, ItemClickEventArgs e)
         {
-            new frmGelirGiderTur(EnumGelirGider.Gider).ShowDialog();
+            using (var frm = new frmGelirGiderTur(EnumGelirGider.Gider)) frm.ShowDialog();
         }
 
         private void barGuvenirlikDurum_ItemClick(object sender, ItemClickEventArgs e)
