@@ -168,9 +168,9 @@ namespace AlacakVerecekTakip.GelirGider
 
         private void btnGider_Click(object sender, EventArgs e)
         {
-            using (frmGider gelir = new frmGider())
+            using (frmGider gider = new frmGider())
             {
-                if (gelir.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                if (gider.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     Listele();
                 }
