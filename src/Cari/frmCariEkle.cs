@@ -188,7 +188,7 @@ namespace AlacakVerecekTakip.Cari
                     frm.ShowDialog();
                     // The list is refilled only when the editor reports a change, so the current
                     // selection is left alone otherwise.
-                    if (frm.degisiklikYapidiMi)
+                    if (frm.degisiklikYapildiMi)
                     {
                         GrupDoldur();
                     }
@@ -207,7 +207,7 @@ namespace AlacakVerecekTakip.Cari
                 using (Parametre.frmGuvenirlikDurum frm = new Parametre.frmGuvenirlikDurum())
                 {
                     frm.ShowDialog();
-                    if (frm.degisiklikYapidiMi)
+                    if (frm.degisiklikYapildiMi)
                     {
                         GuvenirlikDurumDoldur();
                     }

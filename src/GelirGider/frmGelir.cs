@@ -172,7 +172,7 @@ namespace AlacakVerecekTakip.GelirGider
                 using (var frm = new frmGelirGiderTur(EnumGelirGider.Gelir))
                 {
                     frm.ShowDialog();
-                    if (frm.degisiklikYapidiMi)
+                    if (frm.degisiklikYapildiMi)
                     {
                         GelirGiderTurDoldur();
                     }

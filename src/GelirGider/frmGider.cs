@@ -197,7 +197,7 @@ namespace AlacakVerecekTakip.GelirGider
                     frm.ShowDialog();
                     // The list is refreshed only when the editor reports a change, so the current
                     // selection survives a dialog closed with no changes.
-                    if (frm.degisiklikYapidiMi)
+                    if (frm.degisiklikYapildiMi)
                     {
                         GelirGiderTurDoldur();
                     }

@@ -107,7 +107,7 @@ namespace AlacakVerecekTakip.Genel
                     form.ShowDialog();
 
                     // The type list is reloaded only when the type form reports a change.
-                    if (form.degisiklikYapidiMi)
+                    if (form.degisiklikYapildiMi)
                     {
                         HatirlatmaTurDoldur();
                     }

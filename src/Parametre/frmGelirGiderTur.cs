@@ -47,7 +47,7 @@ namespace AlacakVerecekTakip.Parametre
         /// Set to true after any add, edit or delete, so the code that opened this form can tell
         /// that the list changed.
         /// </summary>
-        public bool degisiklikYapidiMi = false;
+        public bool degisiklikYapildiMi = false;
 
         private void frmGelirGiderTur_Load(object sender, EventArgs e)
         {
@@ -147,7 +147,7 @@ namespace AlacakVerecekTakip.Parametre
                     Listele();
                     KayitGoster();
 
-                    degisiklikYapidiMi = true;
+                    degisiklikYapildiMi = true;
                 }
             }
             else
@@ -196,7 +196,7 @@ namespace AlacakVerecekTakip.Parametre
                 Listele();
                 KayitGoster();
 
-                degisiklikYapidiMi = true;
+                degisiklikYapildiMi = true;
             }
             else
             {

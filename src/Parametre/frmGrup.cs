@@ -16,7 +16,7 @@ namespace AlacakVerecekTakip.Parametre
         /// <summary>
         /// Set true after any add, update or delete, so the caller refills its group lookup.
         /// </summary>
-        public bool degisiklikYapidiMi = false;
+        public bool degisiklikYapildiMi = false;
 
         public frmGrup()
         {
@@ -96,7 +96,7 @@ namespace AlacakVerecekTakip.Parametre
                         Mesajlar.Bilgi(this, "Grup başarıyla silindi.");
                         Listele();
                         KayitGoster();
-                        degisiklikYapidiMi = true;
+                        degisiklikYapildiMi = true;
                     }
                 }
                 else
@@ -137,7 +137,7 @@ namespace AlacakVerecekTakip.Parametre
                 }
                 Listele();
                 KayitGoster();
-                degisiklikYapidiMi = true;
+                degisiklikYapildiMi = true;
             }
             else
             {

@@ -17,7 +17,7 @@ namespace AlacakVerecekTakip.Parametre
         /// Set true after any add, update or delete, and left false when the user only browses or
         /// cancels; it is public so the caller can read it.
         /// </summary>
-        public bool degisiklikYapidiMi = false;
+        public bool degisiklikYapildiMi = false;
 
         public frmGuvenirlikDurum()
         {
@@ -106,7 +106,7 @@ namespace AlacakVerecekTakip.Parametre
                         Mesajlar.Bilgi(this, "Durum başarıyla silindi.");
                         Listele();
                         KayitGoster();
-                        degisiklikYapidiMi = true;
+                        degisiklikYapildiMi = true;
                     }
                 }
                 else
@@ -149,7 +149,7 @@ namespace AlacakVerecekTakip.Parametre
                 }
                 Listele();
                 KayitGoster();
-                degisiklikYapidiMi = true;
+                degisiklikYapildiMi = true;
             }
             else
             {

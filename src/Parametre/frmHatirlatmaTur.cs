@@ -22,7 +22,7 @@ namespace AlacakVerecekTakip.Parametre
         /// The caller reads this after the window closes. It is set only by a save or a confirmed
         /// delete.
         /// </summary>
-        public bool degisiklikYapidiMi = false;
+        public bool degisiklikYapildiMi = false;
 
         private System.ComponentModel.IContainer components = null;
         private MyGridControl gc;
@@ -134,7 +134,7 @@ namespace AlacakVerecekTakip.Parametre
                         Mesajlar.Bilgi(this, "Hatırlatma türü başarıyla silindi.");
                         Listele();
                         KayitGoster();
-                        degisiklikYapidiMi = true;
+                        degisiklikYapildiMi = true;
                     }
                 }
             }
@@ -176,7 +176,7 @@ namespace AlacakVerecekTakip.Parametre
                 KayitGoster();
                 // The flag is set whatever Ekle or Guncelle returned, so the caller refreshes
                 // after any save attempt.
-                degisiklikYapidiMi = true;
+                degisiklikYapildiMi = true;
             }
             else
             {
