@@ -169,8 +169,7 @@ namespace DevExpress.XtraEditors
                     Font = new Font(FontFamily.GenericSansSerif, 6f), BackColor = SystemColors.Control,
                 };
                 b.FlatAppearance.BorderColor = SystemColors.ControlDark;
-                var button = eb;
-                b.Click += (s, e) => OnButtonPressed(button);
+                b.Click += (s, e) => OnButtonPressed(eb);
                 Controls.Add(b);
             }
         }
