@@ -172,22 +172,22 @@ namespace AlacakVerecekTakip.Parametre
 
                 if (_gelirGiderId == -1)
                 {
-                    GelirGiderPrm _gelirGiderTur = new GelirGiderPrm();
+                    GelirGiderPrm gelirGiderTur = new GelirGiderPrm();
                     // IslemTipi holds the enum's integer value, so the Listele filter finds this
                     // new row again.
-                    _gelirGiderTur.IslemTipi = _enumGelirGider.GetHashCode();
-                    _gelirGiderTur.GelirGiderAdi = txtGelirGiderAdi.Text.Trim();
-                    if(_gelirGiderTurDal.Ekle(_gelirGiderTur))
+                    gelirGiderTur.IslemTipi = _enumGelirGider.GetHashCode();
+                    gelirGiderTur.GelirGiderAdi = txtGelirGiderAdi.Text.Trim();
+                    if(_gelirGiderTurDal.Ekle(gelirGiderTur))
                         Mesajlar.Bilgi(this, "Tür başarıyla eklendi.");
                 }
                 else
                 {
                     // Edit mode reloads the stored row by id and changes only its name, so
                     // IslemTipi keeps its original value.
-                    GelirGiderPrm _gelirGiderTur = _gelirGiderTurDal.RowGetirById(x => x.GelirGiderId == _gelirGiderId);
-                    _gelirGiderTur.GelirGiderAdi = txtGelirGiderAdi.Text.Trim();
+                    GelirGiderPrm gelirGiderTur = _gelirGiderTurDal.RowGetirById(x => x.GelirGiderId == _gelirGiderId);
+                    gelirGiderTur.GelirGiderAdi = txtGelirGiderAdi.Text.Trim();
 
-                    if (_gelirGiderTurDal.Guncelle(_gelirGiderTur))
+                    if (_gelirGiderTurDal.Guncelle(gelirGiderTur))
                         Mesajlar.Bilgi(this, "Tür başarıyla güncellendi.");
                 }
 

@@ -158,18 +158,18 @@ namespace AlacakVerecekTakip.Parametre
                 btnVazgec.Enabled = false;
                 txtHatirlatmaTurAdi.Enabled = false;
 
-                HatirlatmaTurPrm HatirlatmaTurPrm;
+                HatirlatmaTurPrm hatirlatmaTur;
                 if (_hatirlatmaTurId == -1)
                 {
-                    HatirlatmaTurPrm = new HatirlatmaTurPrm();
-                    HatirlatmaTurPrm.HatirlatmaTurAdi = txtHatirlatmaTurAdi.Text.Trim();
-                    if (_hatirlatmaTurDal.Ekle(HatirlatmaTurPrm)) Mesajlar.Bilgi(this, "Hatırlatma türü başarıyla eklendi.");
+                    hatirlatmaTur = new HatirlatmaTurPrm();
+                    hatirlatmaTur.HatirlatmaTurAdi = txtHatirlatmaTurAdi.Text.Trim();
+                    if (_hatirlatmaTurDal.Ekle(hatirlatmaTur)) Mesajlar.Bilgi(this, "Hatırlatma türü başarıyla eklendi.");
                 }
                 else
                 {
-                    HatirlatmaTurPrm = _hatirlatmaTurDal.RowGetirById(x => x.HatirlatmaTurId == _hatirlatmaTurId);
-                    HatirlatmaTurPrm.HatirlatmaTurAdi = txtHatirlatmaTurAdi.Text.Trim();
-                    if (_hatirlatmaTurDal.Guncelle(HatirlatmaTurPrm)) Mesajlar.Bilgi(this, "Hatırlatma türü başarıyla güncellendi.");
+                    hatirlatmaTur = _hatirlatmaTurDal.RowGetirById(x => x.HatirlatmaTurId == _hatirlatmaTurId);
+                    hatirlatmaTur.HatirlatmaTurAdi = txtHatirlatmaTurAdi.Text.Trim();
+                    if (_hatirlatmaTurDal.Guncelle(hatirlatmaTur)) Mesajlar.Bilgi(this, "Hatırlatma türü başarıyla güncellendi.");
                 }
 
                 Listele();
