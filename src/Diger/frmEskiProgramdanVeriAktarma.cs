@@ -120,7 +120,7 @@ namespace AlacakVerecekTakip.Diger
                             kisi.GrupId = grupListesi.Find(x =>
                                 x.GrupAdi ==
                                 dtGruplar.Rows.Find(drEskikisi["grupadi"])["grup"] + " (Eski Program)").GrupId;
-                            kisi.GuvenirlikDurumId = 1;
+                            kisi.GuvenirlikDurumId = (int)AlacakVerecekTakip.Entities.Parameters.GuvenirlikDurum.Guvenli;
                             kisi.Adi = drEskikisi["adi"].ToString().Trim();
                             kisi.Soyadi = drEskikisi["soyadi"].ToString().Trim();
                             kisi.CepTel1 = drEskikisi["ceptel1"].ToString().Trim();
