@@ -41,8 +41,7 @@ namespace AlacakVerecekTakip
         {
             UTF8Encoding encoding = new UTF8Encoding();
             MD5 sifreleme = new MD5CryptoServiceProvider();
-            byte[] sifrelenmisVeri = sifreleme.ComputeHash(encoding.GetBytes(sText));
-            return sifrelenmisVeri;
+            return sifreleme.ComputeHash(encoding.GetBytes(sText));
         }
 
         protected void ListDoldurLookUpEdit(object datasource, LookUpEdit le, string displaymember, string valuemember, string nulltext = "Seçiniz..!", int goruntulenecekKolonSayisi = 2, bool varsayilanSiralama = true)
