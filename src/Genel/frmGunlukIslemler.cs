@@ -57,32 +57,32 @@ namespace AlacakVerecekTakip.Genel
 
                 #region Kasa Giriş - Çıkışları
 
-                List<KasaHareket> kasaHareket = null;
+                List<KasaHareket> kasaHareketler = null;
                 // MinValue in both bounds means "no filter" and loads every record. The presets and
                 // the custom range always set both fields together, so one bound is never MinValue
                 // alone.
                 if (_tarih1 != DateTime.MinValue && _tarih2 != DateTime.MinValue)
-                    kasaHareket = _kasaHareketDal.Listele(x => x.TarihInt >= _tarih1.ToIntFromDateTime() && x.TarihInt <= _tarih2.ToIntFromDateTime());
+                    kasaHareketler = _kasaHareketDal.Listele(x => x.TarihInt >= _tarih1.ToIntFromDateTime() && x.TarihInt <= _tarih2.ToIntFromDateTime());
                 else
-                    kasaHareket = _kasaHareketDal.Listele();
+                    kasaHareketler = _kasaHareketDal.Listele();
 
-                foreach (var kasaHareket_ in kasaHareket)
+                foreach (var kasaHareket in kasaHareketler)
                 {
                     var item = new KasaHareketDto();
-                    item.KasaHareketId = kasaHareket_.KasaHareketId;
+                    item.KasaHareketId = kasaHareket.KasaHareketId;
                     item.TutarHareketId = null;
-                    item.KasaHareketTuru = kasaHareket_.KasaHareketTuru;
-                    item.TutarCinsId = kasaHareket_.TutarCinsId;
+                    item.KasaHareketTuru = kasaHareket.KasaHareketTuru;
+                    item.TutarCinsId = kasaHareket.TutarCinsId;
                     // Single throws if the currency id is missing from the list loaded at the top of
                     // Listele or appears twice in it. A movement whose currency was removed stops the
                     // whole listing.
-                    item.TutarCinsiAdi = tutarCins.Single(x => x.TutarCinsId == kasaHareket_.TutarCinsId).TutarCinsAdi;
-                    item.Tarih = kasaHareket_.TarihInt.ToDateTimeFromInt();
-                    item.Saat = kasaHareket_.Saat;
-                    item.IslemTuru = (kasaHareket_.KasaHareketTuru == "G" ? "Kasa Girişi [ + ]" : "Kasa Çıkışı [ - ]");
-                    item.Aciklama = kasaHareket_.Aciklama;
-                    item.GirisTutar = kasaHareket_.GirisTutar;
-                    item.CikisTutar = kasaHareket_.CikisTutar;
+                    item.TutarCinsiAdi = tutarCins.Single(x => x.TutarCinsId == kasaHareket.TutarCinsId).TutarCinsAdi;
+                    item.Tarih = kasaHareket.TarihInt.ToDateTimeFromInt();
+                    item.Saat = kasaHareket.Saat;
+                    item.IslemTuru = (kasaHareket.KasaHareketTuru == "G" ? "Kasa Girişi [ + ]" : "Kasa Çıkışı [ - ]");
+                    item.Aciklama = kasaHareket.Aciklama;
+                    item.GirisTutar = kasaHareket.GirisTutar;
+                    item.CikisTutar = kasaHareket.CikisTutar;
                     // Bakiye is always 0 on this screen. Rows from the three sources are combined
                     // here, not a running balance.
                     item.Bakiye = 0;
