@@ -130,7 +130,7 @@ namespace AlacakVerecekTakip.Cari
                 {
                     using (frmCariTutarVeriyorum frm = new frmCariTutarVeriyorum(kisi))
                     {
-                        frm._secilenTutarHareketId = (int)_secilenId;
+                        frm._secilenTutarHareketId = _secilenId;
                         if (frm.ShowDialog() == DialogResult.OK)
                         {
                             Listele();
@@ -141,7 +141,7 @@ namespace AlacakVerecekTakip.Cari
                 {
                     using (frmCariTutarAliyorum frm = new frmCariTutarAliyorum(kisi))
                     {
-                        frm._secilenTutarHareketId = (int)_secilenId;
+                        frm._secilenTutarHareketId = _secilenId;
                         if (frm.ShowDialog() == DialogResult.OK)
                         {
                             Listele();
