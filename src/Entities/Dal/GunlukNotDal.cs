@@ -16,14 +16,12 @@ namespace AlacakVerecekTakip.Entities.Dal
                 // The first ToList fills the rows from the database. Sorting by the converted
                 // Tarih then runs in memory, and the second ToList finishes before the context is
                 // disposed.
-                var result = (from gn in db.GunlukNots
+                return (from gn in db.GunlukNots
                               select new GunlukNotDto()
                               {
                                   Tarih = gn.TarihInt.ToDateTimeFromInt(),
                                   Not = gn.Not
                               }).ToList().OrderBy(x => x.Tarih).ToList();
-
-                return result;
             }
         }
 

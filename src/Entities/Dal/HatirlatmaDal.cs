@@ -33,8 +33,7 @@ namespace AlacakVerecekTakip.Entities.Dal
                                                                    }).ToList();
                 // The sort is done in memory on the converted date, and the ordering is deferred
                 // but over a list that is already loaded.
-                var result = result1.OrderBy(x => x.Tarih); //sıralama tarihe göre küçükten büyüğe
-                return result;
+                return result1.OrderBy(x => x.Tarih); //sıralama tarihe göre küçükten büyüğe
             }
         }
     }

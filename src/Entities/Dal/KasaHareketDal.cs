@@ -18,7 +18,7 @@ namespace AlacakVerecekTakip.Entities.Dal
             {
                 // Grouping by currency id means every row in a group has the same TutarCinsId, so
                 // taking any row's id is enough for the join.
-                var result = context.KasaHarekets
+                return context.KasaHarekets
                                     .GroupBy(kh => kh.TutarCinsId) //Tutarcins id göre gruplama yapıldı tutarcins gruplama alanı yapılan herhangi bir id rastgele (allikhangi x olarak)
                                     .Join(context.TutarCinsPrms, //join edilen tablo TutarCinsprms
                                             tcGrup => tcGrup.FirstOrDefault().TutarCinsId, //firstordefault sorguda gelen herhang bir satır olarak alınmıştır.Tabloda serbest iki veri gelir ve biri alınır.Tutarcinsid ise onun tutarcins id'si
@@ -29,7 +29,6 @@ namespace AlacakVerecekTakip.Entities.Dal
                                                   GirisTutar = tcGrup.Sum(x => x.GirisTutar), //tutarcins'e göre gruplanan tutarcins'in tutarcins id'lerine göre giriş toplarını topluyor
                                                   CikisTutar = tcGrup.Sum(x => x.CikisTutar) //tutarcins'e göre gruplanan tutarcins'in tutarcins id'lerine göre çıkış toplarını topluyor
                                             }).ToList();
-                return result;
             }
         }
     }

@@ -187,10 +187,9 @@ namespace AlacakVerecekTakip.Entities.Dal
         {
             using (TContext context = new TContext())
             {
-                var result = (where != null)
+                return (where != null)
                                 ? context.GetTable<TEntity>().Count(where)
                                 : context.GetTable<TEntity>().Count();
-                return result;
             }
         }
         public bool KayitVarMi(Expression<Func<TEntity, bool>> where)
@@ -207,8 +206,7 @@ namespace AlacakVerecekTakip.Entities.Dal
         {
             using (TContext context = new TContext())
             {
-                var result = context.ExecuteQuery<TEntity>(selectsorgu).ToList();
-                return result;
+                return context.ExecuteQuery<TEntity>(selectsorgu).ToList();
             }
         }
         /// <summary>
@@ -219,8 +217,7 @@ namespace AlacakVerecekTakip.Entities.Dal
         {
             using (TContext context = new TContext())
             {
-                var result = context.ExecuteQuery<Tip>(selectsorgu).ToList();
-                return result;
+                return context.ExecuteQuery<Tip>(selectsorgu).ToList();
             }
         }
         /// <summary>
@@ -230,8 +227,7 @@ namespace AlacakVerecekTakip.Entities.Dal
         {
             using (TContext context = new TContext())
             {
-                var result = context.ExecuteCommand(insertUpdateDelete);  //0(sıfır döner false)
-                return result;
+                return context.ExecuteCommand(insertUpdateDelete);  //0(sıfır döner false)
             }
         }
         /// <summary>
@@ -241,8 +237,7 @@ namespace AlacakVerecekTakip.Entities.Dal
         {
             using (TContext context = new TContext())
             {
-                TEntity result = context.GetTable<TEntity>().OrderByDescending(orderby).FirstOrDefault();
-                return result;
+                return context.GetTable<TEntity>().OrderByDescending(orderby).FirstOrDefault();
             }
         }
     }

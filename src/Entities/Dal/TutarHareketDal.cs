@@ -13,7 +13,7 @@ namespace AlacakVerecekTakip.Entities.Dal
         {
             using (var db = new AlacakVerecekDataContext())
             {
-                var list = (from th in db.TutarHarekets
+                return (from th in db.TutarHarekets
                             join tc in db.TutarCinsPrms on th.TutarCinsId equals tc.TutarCinsId
                             where th.KisiId == kisiId
                             select new TutarHareketDto
@@ -30,7 +30,6 @@ namespace AlacakVerecekTakip.Entities.Dal
                                 Borc = th.Borc,
                                 Alacak = th.Alacak
                             }).ToList().OrderBy(x => x.TutarCinsiAdi).ThenBy(x => x.Tarih).ThenBy(x => x.Saat).ThenBy(x => x.TutarHareketId).ToList();
-                return list;
             }
         }
 
@@ -38,7 +37,7 @@ namespace AlacakVerecekTakip.Entities.Dal
         {
             using (var db = new AlacakVerecekDataContext())
             {
-                var list = (from th in db.TutarHarekets
+                return (from th in db.TutarHarekets
                             join tc in db.TutarCinsPrms on th.TutarCinsId equals tc.TutarCinsId
                             join k in db.Kisis on th.KisiId equals k.KisiId
                             select new TutarHareketDto
@@ -55,7 +54,6 @@ namespace AlacakVerecekTakip.Entities.Dal
                                 Borc = th.Borc,
                                 Alacak = th.Alacak
                             }).ToList().OrderBy(x => x.TutarCinsiAdi).ThenBy(x => x.Tarih).ThenBy(x => x.Saat).ThenBy(x => x.TutarHareketId).ToList();
-                return list;
             }
         }
 
@@ -67,7 +65,7 @@ namespace AlacakVerecekTakip.Entities.Dal
         {
             using (var db = new AlacakVerecekDataContext())
             {
-                var list = (from th in db.TutarHarekets
+                return (from th in db.TutarHarekets
                             join tc in db.TutarCinsPrms on th.TutarCinsId equals tc.TutarCinsId
                             join k in db.Kisis on th.KisiId equals k.KisiId
                             select new TutarHareketDto
@@ -84,7 +82,6 @@ namespace AlacakVerecekTakip.Entities.Dal
                                 Borc = th.Borc,
                                 Alacak = th.Alacak
                             }).ToList().Where(x => x.Tarih >= tarih1 && x.Tarih <= tarih2).OrderBy(x => x.TutarCinsiAdi).ThenBy(x => x.Tarih).ThenBy(x => x.Saat).ThenBy(x => x.TutarHareketId).ToList();
-                return list;
             }
         }
 
