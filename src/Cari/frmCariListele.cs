@@ -184,10 +184,7 @@ namespace AlacakVerecekTakip.Cari
 
             if (_secilenId > 0)
             {
-                frmCariTutarHareket frm =
-                    new frmCariTutarHareket(_kisiDal.RowGetirById(x => x.KisiId == _secilenId));
-
-                Araclar.MdiFormAc(frm);
+                Araclar.MdiFormAc(new frmCariTutarHareket(_kisiDal.RowGetirById(x => x.KisiId == _secilenId)));
             }
         }
 

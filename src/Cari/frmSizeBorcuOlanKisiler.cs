@@ -28,8 +28,7 @@ namespace AlacakVerecekTakip.Cari
                 // Keeps only rows where the total given exceeds the total received, so a person who
                 // owes the user appears once per currency; a balance of exactly zero is excluded.
                 // Example: given 500, received 200 leaves the row in, with a net of 300.
-                var liste = _tutarHareketDal.CarilerGenelBorcAlacakDurum().Where(x => x.AlacakToplam > x.BorcToplam).OrderBy(x => x.AdiSoyadi).ThenBy(x => x.TutarCinsiAdi);
-                gcListe.DataSource = liste;
+                gcListe.DataSource = _tutarHareketDal.CarilerGenelBorcAlacakDurum().Where(x => x.AlacakToplam > x.BorcToplam).OrderBy(x => x.AdiSoyadi).ThenBy(x => x.TutarCinsiAdi);
                 gvListe.ExpandAllGroups();
 
                 gcListe.ListelemeSonrasiFocus();
