@@ -18,7 +18,7 @@ namespace AlacakVerecekTakip.Entities.Dal
             {
                 // ToList runs the join on the server. ToDateTimeFromInt can only run after the
                 // rows are in memory.
-                var result1 = context.Hatirlatmas
+                var hatirlatmalar = context.Hatirlatmas
                                     .Join(context.HatirlatmaTurPrms,  //join yapılan
                                                     h => h.HatirlatmaTurId, //tablodan sadece join alanı alınacak yani hatırlatmaturid
                                                     ht => ht.HatirlatmaTurId, //join yapılan dğer tablodaki türid
@@ -33,7 +33,7 @@ namespace AlacakVerecekTakip.Entities.Dal
                                                                    }).ToList();
                 // The sort is done in memory on the converted date, and the ordering is deferred
                 // but over a list that is already loaded.
-                return result1.OrderBy(x => x.Tarih); //sıralama tarihe göre küçükten büyüğe
+                return hatirlatmalar.OrderBy(x => x.Tarih); //sıralama tarihe göre küçükten büyüğe
             }
         }
     }
